@@ -5,10 +5,8 @@ using System.Drawing;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using Microsoft.PointOfService;
 using DalSemi.OneWire.Adapter;
 using DalSemi.OneWire;
-using DalSemi.OneWire.Container;
 
 
 namespace ePos
