@@ -43,6 +43,17 @@ namespace ePos_touch.Tests
             return string.Join(" ", All(root).OfType<StatusStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).Select(i => i.Text));
         }
 
+        // Points |DataDirectory| at a new empty folder, so the schema scripts create a fresh database.
+        public static string FreshDatabase()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "ePos-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            foreach (string sql in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.sql"))
+                File.Copy(sql, Path.Combine(dir, Path.GetFileName(sql)));
+            AppDomain.CurrentDomain.SetData("DataDirectory", dir);
+            return dir;
+        }
+
         // A bus file for the 1-Wire stand-in, named by ONEWIRE_BUS.
         public static string Bus(params string[] ids)
         {
