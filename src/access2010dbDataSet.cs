@@ -10,6 +10,601 @@ namespace ePos_touch {
         ///</summary>
         public partial class System_dataDataTable : global::System.Data.TypedTableBase<System_dataRow> {
             
+            private global::System.Data.DataColumn columnsd_key;
+            
+            private global::System.Data.DataColumn columnsd_CompanyName;
+            
+            private global::System.Data.DataColumn columnsd_SeqNo_Order;
+            
+            private global::System.Data.DataColumn columnsd_SeqNo_PLU;
+            
+            private global::System.Data.DataColumn columnsd_SeqNo_Cust;
+            
+            private global::System.Data.DataColumn columnsd_SeqNo_Suppliers;
+            
+            private global::System.Data.DataColumn columnsd_SeqNo_PurchaseOrder;
+            
+            private global::System.Data.DataColumn columnsd_add1;
+            
+            private global::System.Data.DataColumn columnsd_add2;
+            
+            private global::System.Data.DataColumn columnsd_addCity;
+            
+            private global::System.Data.DataColumn columnsd_addCountry;
+            
+            private global::System.Data.DataColumn columnsd_addPostCode;
+            
+            private global::System.Data.DataColumn columnsd_tel;
+            
+            private global::System.Data.DataColumn columnsd_fax;
+            
+            private global::System.Data.DataColumn columnsd_email;
+            
+            private global::System.Data.DataColumn columnsd_ContactName;
+            
+            private global::System.Data.DataColumn columnsd_serialNo;
+            
+            private global::System.Data.DataColumn columnsd_pcOnline;
+            
+            private global::System.Data.DataColumn columnsd_date;
+            
+            private global::System.Data.DataColumn columnsd_time;
+            
+            private global::System.Data.DataColumn columnsd_vatNo;
+            
+            private global::System.Data.DataColumn columnsd_TextBillTop;
+            
+            private global::System.Data.DataColumn columnsd_TextBillBottom;
+            
+            private global::System.Data.DataColumn columnsd_PTRLoc_Bill;
+            
+            private global::System.Data.DataColumn columnsd_PTRLoc_Receipt;
+            
+            private global::System.Data.DataColumn columnsd_PTRLoc_DayEnd;
+            
+            private global::System.Data.DataColumn columnsd_PTRLoc_Rep01;
+            
+            private global::System.Data.DataColumn columnsd_PTRLoc_Rep02;
+            
+            private global::System.Data.DataColumn columnsd_PTRLoc_Rep03;
+            
+            private global::System.Data.DataColumn columnsd_Receipt_OnOff;
+            
+            private global::System.Data.DataColumn columnsd_TextBillBottomBOLD;
+            
+            private global::System.Data.DataColumn columnsd_TextBillBottomBOLDcenter;
+            
+            private global::System.Data.DataColumn columnsd_SeqNo_DayEnd;
+            
+            private global::System.Data.DataColumn columnsd_SeqNo_UserID;
+            
+            private global::System.Data.DataColumn columnsd_SeqNo_StockDelivery;
+            
+            private global::System.Data.DataColumn columnsd_VAT_1;
+            
+            private global::System.Data.DataColumn columnsd_VAT_2;
+            
+            private global::System.Data.DataColumn columnsd_VAT_3;
+            
+            private global::System.Data.DataColumn columnsd_VAT_4;
+            
+            private global::System.Data.DataColumn columnsd_VAT_5;
+            
+            private global::System.Data.DataColumn columnreceipt_print_always;
+            
+            private global::System.Data.DataColumn columnreceipt_print_never;
+            
+            private global::System.Data.DataColumn columnreceipt_print_prompt;
+            
+            private global::System.Data.DataColumn columnsd_SeqNo_menus;
+            
+            private global::System.Data.DataColumn columnsd_SeqNo_groups;
+            
+            private global::System.Data.DataColumn columnsd_SeqNo_pay_methods;
+            
+            private global::System.Data.DataColumn columnsd_OScalc;
+            
+            private global::System.Data.DataColumn columnsd_UseButtonGraphics;
+            
+            private global::System.Data.DataColumn columnsd_LogoLocation;
+            
+            private global::System.Data.DataColumn _columnst_Demo_mode;
+            
+            private global::System.Data.DataColumn columnsd_DayEnd_SalesByTill;
+            
+            private global::System.Data.DataColumn columnsd_DayEnd_SalesByUser;
+            
+            private global::System.Data.DataColumn columnsd_DayEnd_PaymentsByTill;
+            
+            private global::System.Data.DataColumn columnsd_DayEnd_UserShiftTimes;
+            
+            private global::System.Data.DataColumn columnsd_DayEnd_VoidsByUser;
+            
+            private global::System.Data.DataColumn columnsd_DayEnd_TipsbyUsers;
+            
+            private global::System.Data.DataColumn columnsd_Receipt_Offer_Text;
+            
+            private global::System.Data.DataColumn columnsd_DayEnd_Customers;
+            
+            private System_dataRowChangeEventHandler aj;
+            
+            private System_dataRowChangeEventHandler ak;
+            
+            private System_dataRowChangeEventHandler al;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public System_dataDataTable() {
+                this.TableName = "System_data";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_keyColumn {
+                get {
+                    return this.columnsd_key;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_CompanyNameColumn {
+                get {
+                    return this.columnsd_CompanyName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_SeqNo_OrderColumn {
+                get {
+                    return this.columnsd_SeqNo_Order;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_SeqNo_PLUColumn {
+                get {
+                    return this.columnsd_SeqNo_PLU;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_SeqNo_CustColumn {
+                get {
+                    return this.columnsd_SeqNo_Cust;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_SeqNo_SuppliersColumn {
+                get {
+                    return this.columnsd_SeqNo_Suppliers;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_SeqNo_PurchaseOrderColumn {
+                get {
+                    return this.columnsd_SeqNo_PurchaseOrder;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_add1Column {
+                get {
+                    return this.columnsd_add1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_add2Column {
+                get {
+                    return this.columnsd_add2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_addCityColumn {
+                get {
+                    return this.columnsd_addCity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_addCountryColumn {
+                get {
+                    return this.columnsd_addCountry;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_addPostCodeColumn {
+                get {
+                    return this.columnsd_addPostCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_telColumn {
+                get {
+                    return this.columnsd_tel;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_faxColumn {
+                get {
+                    return this.columnsd_fax;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_emailColumn {
+                get {
+                    return this.columnsd_email;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_ContactNameColumn {
+                get {
+                    return this.columnsd_ContactName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_serialNoColumn {
+                get {
+                    return this.columnsd_serialNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_pcOnlineColumn {
+                get {
+                    return this.columnsd_pcOnline;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_dateColumn {
+                get {
+                    return this.columnsd_date;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_timeColumn {
+                get {
+                    return this.columnsd_time;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_vatNoColumn {
+                get {
+                    return this.columnsd_vatNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_TextBillTopColumn {
+                get {
+                    return this.columnsd_TextBillTop;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_TextBillBottomColumn {
+                get {
+                    return this.columnsd_TextBillBottom;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_PTRLoc_BillColumn {
+                get {
+                    return this.columnsd_PTRLoc_Bill;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_PTRLoc_ReceiptColumn {
+                get {
+                    return this.columnsd_PTRLoc_Receipt;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_PTRLoc_DayEndColumn {
+                get {
+                    return this.columnsd_PTRLoc_DayEnd;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_PTRLoc_Rep01Column {
+                get {
+                    return this.columnsd_PTRLoc_Rep01;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_PTRLoc_Rep02Column {
+                get {
+                    return this.columnsd_PTRLoc_Rep02;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_PTRLoc_Rep03Column {
+                get {
+                    return this.columnsd_PTRLoc_Rep03;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_Receipt_OnOffColumn {
+                get {
+                    return this.columnsd_Receipt_OnOff;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_TextBillBottomBOLDColumn {
+                get {
+                    return this.columnsd_TextBillBottomBOLD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_TextBillBottomBOLDcenterColumn {
+                get {
+                    return this.columnsd_TextBillBottomBOLDcenter;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_SeqNo_DayEndColumn {
+                get {
+                    return this.columnsd_SeqNo_DayEnd;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_SeqNo_UserIDColumn {
+                get {
+                    return this.columnsd_SeqNo_UserID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_SeqNo_StockDeliveryColumn {
+                get {
+                    return this.columnsd_SeqNo_StockDelivery;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_VAT_1Column {
+                get {
+                    return this.columnsd_VAT_1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_VAT_2Column {
+                get {
+                    return this.columnsd_VAT_2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_VAT_3Column {
+                get {
+                    return this.columnsd_VAT_3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_VAT_4Column {
+                get {
+                    return this.columnsd_VAT_4;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_VAT_5Column {
+                get {
+                    return this.columnsd_VAT_5;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn receipt_print_alwaysColumn {
+                get {
+                    return this.columnreceipt_print_always;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn receipt_print_neverColumn {
+                get {
+                    return this.columnreceipt_print_never;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn receipt_print_promptColumn {
+                get {
+                    return this.columnreceipt_print_prompt;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_SeqNo_menusColumn {
+                get {
+                    return this.columnsd_SeqNo_menus;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_SeqNo_groupsColumn {
+                get {
+                    return this.columnsd_SeqNo_groups;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_SeqNo_pay_methodsColumn {
+                get {
+                    return this.columnsd_SeqNo_pay_methods;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_OScalcColumn {
+                get {
+                    return this.columnsd_OScalc;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_UseButtonGraphicsColumn {
+                get {
+                    return this.columnsd_UseButtonGraphics;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_LogoLocationColumn {
+                get {
+                    return this.columnsd_LogoLocation;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn _st_Demo_modeColumn {
+                get {
+                    return this._columnst_Demo_mode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_DayEnd_SalesByTillColumn {
+                get {
+                    return this.columnsd_DayEnd_SalesByTill;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_DayEnd_SalesByUserColumn {
+                get {
+                    return this.columnsd_DayEnd_SalesByUser;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_DayEnd_PaymentsByTillColumn {
+                get {
+                    return this.columnsd_DayEnd_PaymentsByTill;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_DayEnd_UserShiftTimesColumn {
+                get {
+                    return this.columnsd_DayEnd_UserShiftTimes;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_DayEnd_VoidsByUserColumn {
+                get {
+                    return this.columnsd_DayEnd_VoidsByUser;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_DayEnd_TipsbyUsersColumn {
+                get {
+                    return this.columnsd_DayEnd_TipsbyUsers;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_Receipt_Offer_TextColumn {
+                get {
+                    return this.columnsd_Receipt_Offer_Text;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sd_DayEnd_CustomersColumn {
+                get {
+                    return this.columnsd_DayEnd_Customers;
+                }
+            }
+            
             /// <summary>
             /// Adding or removing a handler only changes the stored delegate; when handlers run is
             /// decided by the table's own row-change events.
@@ -231,6 +826,412 @@ namespace ePos_touch {
                 this.columnsd_DayEnd_TipsbyUsers = base.Columns["sd_DayEnd_TipsbyUsers"];
                 this.columnsd_Receipt_Offer_Text = base.Columns["sd_Receipt_Offer_Text"];
                 this.columnsd_DayEnd_Customers = base.Columns["sd_DayEnd_Customers"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            private void InitClass() {
+                this.columnsd_key = new global::System.Data.DataColumn("sd_key", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnsd_key.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_key");
+                this.columnsd_key.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_keyColumn");
+                this.columnsd_key.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_key");
+                this.columnsd_key.ExtendedProperties.Add("Generator_UserColumnName", "sd_key");
+                base.Columns.Add(this.columnsd_key);
+                this.columnsd_CompanyName = new global::System.Data.DataColumn("sd_CompanyName", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnsd_CompanyName.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_CompanyName");
+                this.columnsd_CompanyName.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_CompanyNameColumn");
+                this.columnsd_CompanyName.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_CompanyName");
+                this.columnsd_CompanyName.ExtendedProperties.Add("Generator_UserColumnName", "sd_CompanyName");
+                base.Columns.Add(this.columnsd_CompanyName);
+                this.columnsd_SeqNo_Order = new global::System.Data.DataColumn("sd_SeqNo_Order", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnsd_SeqNo_Order.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_SeqNo_Order");
+                this.columnsd_SeqNo_Order.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_SeqNo_OrderColumn");
+                this.columnsd_SeqNo_Order.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_SeqNo_Order");
+                this.columnsd_SeqNo_Order.ExtendedProperties.Add("Generator_UserColumnName", "sd_SeqNo_Order");
+                base.Columns.Add(this.columnsd_SeqNo_Order);
+                this.columnsd_SeqNo_PLU = new global::System.Data.DataColumn("sd_SeqNo_PLU", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnsd_SeqNo_PLU.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_SeqNo_PLU");
+                this.columnsd_SeqNo_PLU.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_SeqNo_PLUColumn");
+                this.columnsd_SeqNo_PLU.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_SeqNo_PLU");
+                this.columnsd_SeqNo_PLU.ExtendedProperties.Add("Generator_UserColumnName", "sd_SeqNo_PLU");
+                base.Columns.Add(this.columnsd_SeqNo_PLU);
+                this.columnsd_SeqNo_Cust = new global::System.Data.DataColumn("sd_SeqNo_Cust", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnsd_SeqNo_Cust.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_SeqNo_Cust");
+                this.columnsd_SeqNo_Cust.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_SeqNo_CustColumn");
+                this.columnsd_SeqNo_Cust.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_SeqNo_Cust");
+                this.columnsd_SeqNo_Cust.ExtendedProperties.Add("Generator_UserColumnName", "sd_SeqNo_Cust");
+                base.Columns.Add(this.columnsd_SeqNo_Cust);
+                this.columnsd_SeqNo_Suppliers = new global::System.Data.DataColumn("sd_SeqNo_Suppliers", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnsd_SeqNo_Suppliers.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_SeqNo_Suppliers");
+                this.columnsd_SeqNo_Suppliers.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_SeqNo_SuppliersColumn");
+                this.columnsd_SeqNo_Suppliers.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_SeqNo_Suppliers");
+                this.columnsd_SeqNo_Suppliers.ExtendedProperties.Add("Generator_UserColumnName", "sd_SeqNo_Suppliers");
+                base.Columns.Add(this.columnsd_SeqNo_Suppliers);
+                this.columnsd_SeqNo_PurchaseOrder = new global::System.Data.DataColumn("sd_SeqNo_PurchaseOrder", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnsd_SeqNo_PurchaseOrder.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_SeqNo_PurchaseOrder");
+                this.columnsd_SeqNo_PurchaseOrder.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_SeqNo_PurchaseOrderColumn");
+                this.columnsd_SeqNo_PurchaseOrder.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_SeqNo_PurchaseOrder");
+                this.columnsd_SeqNo_PurchaseOrder.ExtendedProperties.Add("Generator_UserColumnName", "sd_SeqNo_PurchaseOrder");
+                base.Columns.Add(this.columnsd_SeqNo_PurchaseOrder);
+                this.columnsd_add1 = new global::System.Data.DataColumn("sd_add1", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnsd_add1.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_add1");
+                this.columnsd_add1.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_add1Column");
+                this.columnsd_add1.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_add1");
+                this.columnsd_add1.ExtendedProperties.Add("Generator_UserColumnName", "sd_add1");
+                base.Columns.Add(this.columnsd_add1);
+                this.columnsd_add2 = new global::System.Data.DataColumn("sd_add2", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnsd_add2.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_add2");
+                this.columnsd_add2.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_add2Column");
+                this.columnsd_add2.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_add2");
+                this.columnsd_add2.ExtendedProperties.Add("Generator_UserColumnName", "sd_add2");
+                base.Columns.Add(this.columnsd_add2);
+                this.columnsd_addCity = new global::System.Data.DataColumn("sd_addCity", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnsd_addCity.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_addCity");
+                this.columnsd_addCity.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_addCityColumn");
+                this.columnsd_addCity.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_addCity");
+                this.columnsd_addCity.ExtendedProperties.Add("Generator_UserColumnName", "sd_addCity");
+                base.Columns.Add(this.columnsd_addCity);
+                this.columnsd_addCountry = new global::System.Data.DataColumn("sd_addCountry", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnsd_addCountry.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_addCountry");
+                this.columnsd_addCountry.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_addCountryColumn");
+                this.columnsd_addCountry.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_addCountry");
+                this.columnsd_addCountry.ExtendedProperties.Add("Generator_UserColumnName", "sd_addCountry");
+                base.Columns.Add(this.columnsd_addCountry);
+                this.columnsd_addPostCode = new global::System.Data.DataColumn("sd_addPostCode", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnsd_addPostCode.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_addPostCode");
+                this.columnsd_addPostCode.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_addPostCodeColumn");
+                this.columnsd_addPostCode.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_addPostCode");
+                this.columnsd_addPostCode.ExtendedProperties.Add("Generator_UserColumnName", "sd_addPostCode");
+                base.Columns.Add(this.columnsd_addPostCode);
+                this.columnsd_tel = new global::System.Data.DataColumn("sd_tel", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnsd_tel.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_tel");
+                this.columnsd_tel.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_telColumn");
+                this.columnsd_tel.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_tel");
+                this.columnsd_tel.ExtendedProperties.Add("Generator_UserColumnName", "sd_tel");
+                base.Columns.Add(this.columnsd_tel);
+                this.columnsd_fax = new global::System.Data.DataColumn("sd_fax", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnsd_fax.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_fax");
+                this.columnsd_fax.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_faxColumn");
+                this.columnsd_fax.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_fax");
+                this.columnsd_fax.ExtendedProperties.Add("Generator_UserColumnName", "sd_fax");
+                base.Columns.Add(this.columnsd_fax);
+                this.columnsd_email = new global::System.Data.DataColumn("sd_email", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnsd_email.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_email");
+                this.columnsd_email.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_emailColumn");
+                this.columnsd_email.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_email");
+                this.columnsd_email.ExtendedProperties.Add("Generator_UserColumnName", "sd_email");
+                base.Columns.Add(this.columnsd_email);
+                this.columnsd_ContactName = new global::System.Data.DataColumn("sd_ContactName", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnsd_ContactName.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_ContactName");
+                this.columnsd_ContactName.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_ContactNameColumn");
+                this.columnsd_ContactName.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_ContactName");
+                this.columnsd_ContactName.ExtendedProperties.Add("Generator_UserColumnName", "sd_ContactName");
+                base.Columns.Add(this.columnsd_ContactName);
+                this.columnsd_serialNo = new global::System.Data.DataColumn("sd_serialNo", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnsd_serialNo.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_serialNo");
+                this.columnsd_serialNo.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_serialNoColumn");
+                this.columnsd_serialNo.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_serialNo");
+                this.columnsd_serialNo.ExtendedProperties.Add("Generator_UserColumnName", "sd_serialNo");
+                base.Columns.Add(this.columnsd_serialNo);
+                this.columnsd_pcOnline = new global::System.Data.DataColumn("sd_pcOnline", typeof(short), null, global::System.Data.MappingType.Element);
+                this.columnsd_pcOnline.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_pcOnline");
+                this.columnsd_pcOnline.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_pcOnlineColumn");
+                this.columnsd_pcOnline.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_pcOnline");
+                this.columnsd_pcOnline.ExtendedProperties.Add("Generator_UserColumnName", "sd_pcOnline");
+                base.Columns.Add(this.columnsd_pcOnline);
+                this.columnsd_date = new global::System.Data.DataColumn("sd_date", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.columnsd_date.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_date");
+                this.columnsd_date.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_dateColumn");
+                this.columnsd_date.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_date");
+                this.columnsd_date.ExtendedProperties.Add("Generator_UserColumnName", "sd_date");
+                base.Columns.Add(this.columnsd_date);
+                this.columnsd_time = new global::System.Data.DataColumn("sd_time", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.columnsd_time.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_time");
+                this.columnsd_time.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_timeColumn");
+                this.columnsd_time.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_time");
+                this.columnsd_time.ExtendedProperties.Add("Generator_UserColumnName", "sd_time");
+                base.Columns.Add(this.columnsd_time);
+                this.columnsd_vatNo = new global::System.Data.DataColumn("sd_vatNo", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnsd_vatNo.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_vatNo");
+                this.columnsd_vatNo.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_vatNoColumn");
+                this.columnsd_vatNo.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_vatNo");
+                this.columnsd_vatNo.ExtendedProperties.Add("Generator_UserColumnName", "sd_vatNo");
+                base.Columns.Add(this.columnsd_vatNo);
+                this.columnsd_TextBillTop = new global::System.Data.DataColumn("sd_TextBillTop", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnsd_TextBillTop.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_TextBillTop");
+                this.columnsd_TextBillTop.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_TextBillTopColumn");
+                this.columnsd_TextBillTop.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_TextBillTop");
+                this.columnsd_TextBillTop.ExtendedProperties.Add("Generator_UserColumnName", "sd_TextBillTop");
+                base.Columns.Add(this.columnsd_TextBillTop);
+                this.columnsd_TextBillBottom = new global::System.Data.DataColumn("sd_TextBillBottom", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnsd_TextBillBottom.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_TextBillBottom");
+                this.columnsd_TextBillBottom.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_TextBillBottomColumn");
+                this.columnsd_TextBillBottom.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_TextBillBottom");
+                this.columnsd_TextBillBottom.ExtendedProperties.Add("Generator_UserColumnName", "sd_TextBillBottom");
+                base.Columns.Add(this.columnsd_TextBillBottom);
+                this.columnsd_PTRLoc_Bill = new global::System.Data.DataColumn("sd_PTRLoc_Bill", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnsd_PTRLoc_Bill.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_PTRLoc_Bill");
+                this.columnsd_PTRLoc_Bill.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_PTRLoc_BillColumn");
+                this.columnsd_PTRLoc_Bill.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_PTRLoc_Bill");
+                this.columnsd_PTRLoc_Bill.ExtendedProperties.Add("Generator_UserColumnName", "sd_PTRLoc_Bill");
+                base.Columns.Add(this.columnsd_PTRLoc_Bill);
+                this.columnsd_PTRLoc_Receipt = new global::System.Data.DataColumn("sd_PTRLoc_Receipt", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnsd_PTRLoc_Receipt.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_PTRLoc_Receipt");
+                this.columnsd_PTRLoc_Receipt.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_PTRLoc_ReceiptColumn");
+                this.columnsd_PTRLoc_Receipt.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_PTRLoc_Receipt");
+                this.columnsd_PTRLoc_Receipt.ExtendedProperties.Add("Generator_UserColumnName", "sd_PTRLoc_Receipt");
+                base.Columns.Add(this.columnsd_PTRLoc_Receipt);
+                this.columnsd_PTRLoc_DayEnd = new global::System.Data.DataColumn("sd_PTRLoc_DayEnd", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnsd_PTRLoc_DayEnd.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_PTRLoc_DayEnd");
+                this.columnsd_PTRLoc_DayEnd.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_PTRLoc_DayEndColumn");
+                this.columnsd_PTRLoc_DayEnd.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_PTRLoc_DayEnd");
+                this.columnsd_PTRLoc_DayEnd.ExtendedProperties.Add("Generator_UserColumnName", "sd_PTRLoc_DayEnd");
+                base.Columns.Add(this.columnsd_PTRLoc_DayEnd);
+                this.columnsd_PTRLoc_Rep01 = new global::System.Data.DataColumn("sd_PTRLoc_Rep01", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnsd_PTRLoc_Rep01.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_PTRLoc_Rep01");
+                this.columnsd_PTRLoc_Rep01.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_PTRLoc_Rep01Column");
+                this.columnsd_PTRLoc_Rep01.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_PTRLoc_Rep01");
+                this.columnsd_PTRLoc_Rep01.ExtendedProperties.Add("Generator_UserColumnName", "sd_PTRLoc_Rep01");
+                base.Columns.Add(this.columnsd_PTRLoc_Rep01);
+                this.columnsd_PTRLoc_Rep02 = new global::System.Data.DataColumn("sd_PTRLoc_Rep02", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnsd_PTRLoc_Rep02.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_PTRLoc_Rep02");
+                this.columnsd_PTRLoc_Rep02.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_PTRLoc_Rep02Column");
+                this.columnsd_PTRLoc_Rep02.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_PTRLoc_Rep02");
+                this.columnsd_PTRLoc_Rep02.ExtendedProperties.Add("Generator_UserColumnName", "sd_PTRLoc_Rep02");
+                base.Columns.Add(this.columnsd_PTRLoc_Rep02);
+                this.columnsd_PTRLoc_Rep03 = new global::System.Data.DataColumn("sd_PTRLoc_Rep03", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnsd_PTRLoc_Rep03.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_PTRLoc_Rep03");
+                this.columnsd_PTRLoc_Rep03.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_PTRLoc_Rep03Column");
+                this.columnsd_PTRLoc_Rep03.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_PTRLoc_Rep03");
+                this.columnsd_PTRLoc_Rep03.ExtendedProperties.Add("Generator_UserColumnName", "sd_PTRLoc_Rep03");
+                base.Columns.Add(this.columnsd_PTRLoc_Rep03);
+                this.columnsd_Receipt_OnOff = new global::System.Data.DataColumn("sd_Receipt_OnOff", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnsd_Receipt_OnOff.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_Receipt_OnOff");
+                this.columnsd_Receipt_OnOff.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_Receipt_OnOffColumn");
+                this.columnsd_Receipt_OnOff.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_Receipt_OnOff");
+                this.columnsd_Receipt_OnOff.ExtendedProperties.Add("Generator_UserColumnName", "sd_Receipt_OnOff");
+                base.Columns.Add(this.columnsd_Receipt_OnOff);
+                this.columnsd_TextBillBottomBOLD = new global::System.Data.DataColumn("sd_TextBillBottomBOLD", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnsd_TextBillBottomBOLD.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_TextBillBottomBOLD");
+                this.columnsd_TextBillBottomBOLD.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_TextBillBottomBOLDColumn");
+                this.columnsd_TextBillBottomBOLD.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_TextBillBottomBOLD");
+                this.columnsd_TextBillBottomBOLD.ExtendedProperties.Add("Generator_UserColumnName", "sd_TextBillBottomBOLD");
+                base.Columns.Add(this.columnsd_TextBillBottomBOLD);
+                this.columnsd_TextBillBottomBOLDcenter = new global::System.Data.DataColumn("sd_TextBillBottomBOLDcenter", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnsd_TextBillBottomBOLDcenter.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_TextBillBottomBOLDcenter");
+                this.columnsd_TextBillBottomBOLDcenter.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_TextBillBottomBOLDcenterColumn");
+                this.columnsd_TextBillBottomBOLDcenter.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_TextBillBottomBOLDcenter");
+                this.columnsd_TextBillBottomBOLDcenter.ExtendedProperties.Add("Generator_UserColumnName", "sd_TextBillBottomBOLDcenter");
+                base.Columns.Add(this.columnsd_TextBillBottomBOLDcenter);
+                this.columnsd_SeqNo_DayEnd = new global::System.Data.DataColumn("sd_SeqNo_DayEnd", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnsd_SeqNo_DayEnd.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_SeqNo_DayEnd");
+                this.columnsd_SeqNo_DayEnd.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_SeqNo_DayEndColumn");
+                this.columnsd_SeqNo_DayEnd.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_SeqNo_DayEnd");
+                this.columnsd_SeqNo_DayEnd.ExtendedProperties.Add("Generator_UserColumnName", "sd_SeqNo_DayEnd");
+                base.Columns.Add(this.columnsd_SeqNo_DayEnd);
+                this.columnsd_SeqNo_UserID = new global::System.Data.DataColumn("sd_SeqNo_UserID", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnsd_SeqNo_UserID.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_SeqNo_UserID");
+                this.columnsd_SeqNo_UserID.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_SeqNo_UserIDColumn");
+                this.columnsd_SeqNo_UserID.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_SeqNo_UserID");
+                this.columnsd_SeqNo_UserID.ExtendedProperties.Add("Generator_UserColumnName", "sd_SeqNo_UserID");
+                base.Columns.Add(this.columnsd_SeqNo_UserID);
+                this.columnsd_SeqNo_StockDelivery = new global::System.Data.DataColumn("sd_SeqNo_StockDelivery", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnsd_SeqNo_StockDelivery.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_SeqNo_StockDelivery");
+                this.columnsd_SeqNo_StockDelivery.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_SeqNo_StockDeliveryColumn");
+                this.columnsd_SeqNo_StockDelivery.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_SeqNo_StockDelivery");
+                this.columnsd_SeqNo_StockDelivery.ExtendedProperties.Add("Generator_UserColumnName", "sd_SeqNo_StockDelivery");
+                base.Columns.Add(this.columnsd_SeqNo_StockDelivery);
+                this.columnsd_VAT_1 = new global::System.Data.DataColumn("sd_VAT_1", typeof(double), null, global::System.Data.MappingType.Element);
+                this.columnsd_VAT_1.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_VAT_1");
+                this.columnsd_VAT_1.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_VAT_1Column");
+                this.columnsd_VAT_1.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_VAT_1");
+                this.columnsd_VAT_1.ExtendedProperties.Add("Generator_UserColumnName", "sd_VAT_1");
+                base.Columns.Add(this.columnsd_VAT_1);
+                this.columnsd_VAT_2 = new global::System.Data.DataColumn("sd_VAT_2", typeof(double), null, global::System.Data.MappingType.Element);
+                this.columnsd_VAT_2.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_VAT_2");
+                this.columnsd_VAT_2.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_VAT_2Column");
+                this.columnsd_VAT_2.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_VAT_2");
+                this.columnsd_VAT_2.ExtendedProperties.Add("Generator_UserColumnName", "sd_VAT_2");
+                base.Columns.Add(this.columnsd_VAT_2);
+                this.columnsd_VAT_3 = new global::System.Data.DataColumn("sd_VAT_3", typeof(double), null, global::System.Data.MappingType.Element);
+                this.columnsd_VAT_3.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_VAT_3");
+                this.columnsd_VAT_3.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_VAT_3Column");
+                this.columnsd_VAT_3.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_VAT_3");
+                this.columnsd_VAT_3.ExtendedProperties.Add("Generator_UserColumnName", "sd_VAT_3");
+                base.Columns.Add(this.columnsd_VAT_3);
+                this.columnsd_VAT_4 = new global::System.Data.DataColumn("sd_VAT_4", typeof(double), null, global::System.Data.MappingType.Element);
+                this.columnsd_VAT_4.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_VAT_4");
+                this.columnsd_VAT_4.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_VAT_4Column");
+                this.columnsd_VAT_4.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_VAT_4");
+                this.columnsd_VAT_4.ExtendedProperties.Add("Generator_UserColumnName", "sd_VAT_4");
+                base.Columns.Add(this.columnsd_VAT_4);
+                this.columnsd_VAT_5 = new global::System.Data.DataColumn("sd_VAT_5", typeof(double), null, global::System.Data.MappingType.Element);
+                this.columnsd_VAT_5.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_VAT_5");
+                this.columnsd_VAT_5.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_VAT_5Column");
+                this.columnsd_VAT_5.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_VAT_5");
+                this.columnsd_VAT_5.ExtendedProperties.Add("Generator_UserColumnName", "sd_VAT_5");
+                base.Columns.Add(this.columnsd_VAT_5);
+                this.columnreceipt_print_always = new global::System.Data.DataColumn("receipt_print_always", typeof(bool), null, global::System.Data.MappingType.Element);
+                this.columnreceipt_print_always.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "receipt_print_always");
+                this.columnreceipt_print_always.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "receipt_print_alwaysColumn");
+                this.columnreceipt_print_always.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnreceipt_print_always");
+                this.columnreceipt_print_always.ExtendedProperties.Add("Generator_UserColumnName", "receipt_print_always");
+                base.Columns.Add(this.columnreceipt_print_always);
+                this.columnreceipt_print_never = new global::System.Data.DataColumn("receipt_print_never", typeof(bool), null, global::System.Data.MappingType.Element);
+                this.columnreceipt_print_never.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "receipt_print_never");
+                this.columnreceipt_print_never.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "receipt_print_neverColumn");
+                this.columnreceipt_print_never.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnreceipt_print_never");
+                this.columnreceipt_print_never.ExtendedProperties.Add("Generator_UserColumnName", "receipt_print_never");
+                base.Columns.Add(this.columnreceipt_print_never);
+                this.columnreceipt_print_prompt = new global::System.Data.DataColumn("receipt_print_prompt", typeof(bool), null, global::System.Data.MappingType.Element);
+                this.columnreceipt_print_prompt.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "receipt_print_prompt");
+                this.columnreceipt_print_prompt.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "receipt_print_promptColumn");
+                this.columnreceipt_print_prompt.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnreceipt_print_prompt");
+                this.columnreceipt_print_prompt.ExtendedProperties.Add("Generator_UserColumnName", "receipt_print_prompt");
+                base.Columns.Add(this.columnreceipt_print_prompt);
+                this.columnsd_SeqNo_menus = new global::System.Data.DataColumn("sd_SeqNo_menus", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnsd_SeqNo_menus.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_SeqNo_menus");
+                this.columnsd_SeqNo_menus.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_SeqNo_menusColumn");
+                this.columnsd_SeqNo_menus.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_SeqNo_menus");
+                this.columnsd_SeqNo_menus.ExtendedProperties.Add("Generator_UserColumnName", "sd_SeqNo_menus");
+                base.Columns.Add(this.columnsd_SeqNo_menus);
+                this.columnsd_SeqNo_groups = new global::System.Data.DataColumn("sd_SeqNo_groups", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnsd_SeqNo_groups.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_SeqNo_groups");
+                this.columnsd_SeqNo_groups.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_SeqNo_groupsColumn");
+                this.columnsd_SeqNo_groups.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_SeqNo_groups");
+                this.columnsd_SeqNo_groups.ExtendedProperties.Add("Generator_UserColumnName", "sd_SeqNo_groups");
+                base.Columns.Add(this.columnsd_SeqNo_groups);
+                this.columnsd_SeqNo_pay_methods = new global::System.Data.DataColumn("sd_SeqNo_pay_methods", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnsd_SeqNo_pay_methods.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_SeqNo_pay_methods");
+                this.columnsd_SeqNo_pay_methods.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_SeqNo_pay_methodsColumn");
+                this.columnsd_SeqNo_pay_methods.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_SeqNo_pay_methods");
+                this.columnsd_SeqNo_pay_methods.ExtendedProperties.Add("Generator_UserColumnName", "sd_SeqNo_pay_methods");
+                base.Columns.Add(this.columnsd_SeqNo_pay_methods);
+                this.columnsd_OScalc = new global::System.Data.DataColumn("sd_OScalc", typeof(bool), null, global::System.Data.MappingType.Element);
+                this.columnsd_OScalc.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_OScalc");
+                this.columnsd_OScalc.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_OScalcColumn");
+                this.columnsd_OScalc.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_OScalc");
+                this.columnsd_OScalc.ExtendedProperties.Add("Generator_UserColumnName", "sd_OScalc");
+                base.Columns.Add(this.columnsd_OScalc);
+                this.columnsd_UseButtonGraphics = new global::System.Data.DataColumn("sd_UseButtonGraphics", typeof(bool), null, global::System.Data.MappingType.Element);
+                this.columnsd_UseButtonGraphics.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_UseButtonGraphics");
+                this.columnsd_UseButtonGraphics.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_UseButtonGraphicsColumn");
+                this.columnsd_UseButtonGraphics.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_UseButtonGraphics");
+                this.columnsd_UseButtonGraphics.ExtendedProperties.Add("Generator_UserColumnName", "sd_UseButtonGraphics");
+                base.Columns.Add(this.columnsd_UseButtonGraphics);
+                this.columnsd_LogoLocation = new global::System.Data.DataColumn("sd_LogoLocation", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnsd_LogoLocation.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_LogoLocation");
+                this.columnsd_LogoLocation.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_LogoLocationColumn");
+                this.columnsd_LogoLocation.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_LogoLocation");
+                this.columnsd_LogoLocation.ExtendedProperties.Add("Generator_UserColumnName", "sd_LogoLocation");
+                base.Columns.Add(this.columnsd_LogoLocation);
+                this._columnst_Demo_mode = new global::System.Data.DataColumn("st_Demo_mode", typeof(bool), null, global::System.Data.MappingType.Element);
+                this._columnst_Demo_mode.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "_st_Demo_mode");
+                this._columnst_Demo_mode.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "_st_Demo_modeColumn");
+                this._columnst_Demo_mode.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "_columnst_Demo_mode");
+                this._columnst_Demo_mode.ExtendedProperties.Add("Generator_UserColumnName", "st_Demo_mode");
+                base.Columns.Add(this._columnst_Demo_mode);
+                this.columnsd_DayEnd_SalesByTill = new global::System.Data.DataColumn("sd_DayEnd_SalesByTill", typeof(bool), null, global::System.Data.MappingType.Element);
+                this.columnsd_DayEnd_SalesByTill.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_DayEnd_SalesByTill");
+                this.columnsd_DayEnd_SalesByTill.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_DayEnd_SalesByTillColumn");
+                this.columnsd_DayEnd_SalesByTill.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_DayEnd_SalesByTill");
+                this.columnsd_DayEnd_SalesByTill.ExtendedProperties.Add("Generator_UserColumnName", "sd_DayEnd_SalesByTill");
+                base.Columns.Add(this.columnsd_DayEnd_SalesByTill);
+                this.columnsd_DayEnd_SalesByUser = new global::System.Data.DataColumn("sd_DayEnd_SalesByUser", typeof(bool), null, global::System.Data.MappingType.Element);
+                this.columnsd_DayEnd_SalesByUser.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_DayEnd_SalesByUser");
+                this.columnsd_DayEnd_SalesByUser.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_DayEnd_SalesByUserColumn");
+                this.columnsd_DayEnd_SalesByUser.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_DayEnd_SalesByUser");
+                this.columnsd_DayEnd_SalesByUser.ExtendedProperties.Add("Generator_UserColumnName", "sd_DayEnd_SalesByUser");
+                base.Columns.Add(this.columnsd_DayEnd_SalesByUser);
+                this.columnsd_DayEnd_PaymentsByTill = new global::System.Data.DataColumn("sd_DayEnd_PaymentsByTill", typeof(bool), null, global::System.Data.MappingType.Element);
+                this.columnsd_DayEnd_PaymentsByTill.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_DayEnd_PaymentsByTill");
+                this.columnsd_DayEnd_PaymentsByTill.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_DayEnd_PaymentsByTillColumn");
+                this.columnsd_DayEnd_PaymentsByTill.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_DayEnd_PaymentsByTill");
+                this.columnsd_DayEnd_PaymentsByTill.ExtendedProperties.Add("Generator_UserColumnName", "sd_DayEnd_PaymentsByTill");
+                base.Columns.Add(this.columnsd_DayEnd_PaymentsByTill);
+                this.columnsd_DayEnd_UserShiftTimes = new global::System.Data.DataColumn("sd_DayEnd_UserShiftTimes", typeof(bool), null, global::System.Data.MappingType.Element);
+                this.columnsd_DayEnd_UserShiftTimes.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_DayEnd_UserShiftTimes");
+                this.columnsd_DayEnd_UserShiftTimes.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_DayEnd_UserShiftTimesColumn");
+                this.columnsd_DayEnd_UserShiftTimes.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_DayEnd_UserShiftTimes");
+                this.columnsd_DayEnd_UserShiftTimes.ExtendedProperties.Add("Generator_UserColumnName", "sd_DayEnd_UserShiftTimes");
+                base.Columns.Add(this.columnsd_DayEnd_UserShiftTimes);
+                this.columnsd_DayEnd_VoidsByUser = new global::System.Data.DataColumn("sd_DayEnd_VoidsByUser", typeof(bool), null, global::System.Data.MappingType.Element);
+                this.columnsd_DayEnd_VoidsByUser.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_DayEnd_VoidsByUser");
+                this.columnsd_DayEnd_VoidsByUser.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_DayEnd_VoidsByUserColumn");
+                this.columnsd_DayEnd_VoidsByUser.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_DayEnd_VoidsByUser");
+                this.columnsd_DayEnd_VoidsByUser.ExtendedProperties.Add("Generator_UserColumnName", "sd_DayEnd_VoidsByUser");
+                base.Columns.Add(this.columnsd_DayEnd_VoidsByUser);
+                this.columnsd_DayEnd_TipsbyUsers = new global::System.Data.DataColumn("sd_DayEnd_TipsbyUsers", typeof(bool), null, global::System.Data.MappingType.Element);
+                this.columnsd_DayEnd_TipsbyUsers.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_DayEnd_TipsbyUsers");
+                this.columnsd_DayEnd_TipsbyUsers.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_DayEnd_TipsbyUsersColumn");
+                this.columnsd_DayEnd_TipsbyUsers.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_DayEnd_TipsbyUsers");
+                this.columnsd_DayEnd_TipsbyUsers.ExtendedProperties.Add("Generator_UserColumnName", "sd_DayEnd_TipsbyUsers");
+                base.Columns.Add(this.columnsd_DayEnd_TipsbyUsers);
+                this.columnsd_Receipt_Offer_Text = new global::System.Data.DataColumn("sd_Receipt_Offer_Text", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnsd_Receipt_Offer_Text.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_Receipt_Offer_Text");
+                this.columnsd_Receipt_Offer_Text.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_Receipt_Offer_TextColumn");
+                this.columnsd_Receipt_Offer_Text.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_Receipt_Offer_Text");
+                this.columnsd_Receipt_Offer_Text.ExtendedProperties.Add("Generator_UserColumnName", "sd_Receipt_Offer_Text");
+                base.Columns.Add(this.columnsd_Receipt_Offer_Text);
+                this.columnsd_DayEnd_Customers = new global::System.Data.DataColumn("sd_DayEnd_Customers", typeof(bool), null, global::System.Data.MappingType.Element);
+                this.columnsd_DayEnd_Customers.ExtendedProperties.Add("Generator_ColumnPropNameInRow", "sd_DayEnd_Customers");
+                this.columnsd_DayEnd_Customers.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "sd_DayEnd_CustomersColumn");
+                this.columnsd_DayEnd_Customers.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnsd_DayEnd_Customers");
+                this.columnsd_DayEnd_Customers.ExtendedProperties.Add("Generator_UserColumnName", "sd_DayEnd_Customers");
+                base.Columns.Add(this.columnsd_DayEnd_Customers);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnsd_key}, true));
+                this.columnsd_key.AllowDBNull = false;
+                this.columnsd_key.Unique = true;
+                this.columnsd_CompanyName.MaxLength = 255;
+                this.columnsd_add1.MaxLength = 255;
+                this.columnsd_add2.MaxLength = 255;
+                this.columnsd_addCity.MaxLength = 255;
+                this.columnsd_addCountry.MaxLength = 255;
+                this.columnsd_addPostCode.MaxLength = 255;
+                this.columnsd_tel.MaxLength = 255;
+                this.columnsd_fax.MaxLength = 255;
+                this.columnsd_email.MaxLength = 255;
+                this.columnsd_ContactName.MaxLength = 255;
+                this.columnsd_serialNo.MaxLength = 255;
+                this.columnsd_vatNo.MaxLength = 255;
+                this.columnsd_TextBillTop.MaxLength = 536870910;
+                this.columnsd_TextBillBottom.MaxLength = 536870910;
+                this.columnsd_PTRLoc_Bill.MaxLength = 255;
+                this.columnsd_PTRLoc_Receipt.MaxLength = 255;
+                this.columnsd_PTRLoc_DayEnd.MaxLength = 255;
+                this.columnsd_PTRLoc_Rep01.MaxLength = 255;
+                this.columnsd_PTRLoc_Rep02.MaxLength = 255;
+                this.columnsd_PTRLoc_Rep03.MaxLength = 255;
+                this.columnsd_TextBillBottomBOLD.MaxLength = 255;
+                this.columnsd_TextBillBottomBOLDcenter.MaxLength = 255;
+                this.columnreceipt_print_always.DefaultValue = ((bool)(false));
+                this.columnreceipt_print_never.DefaultValue = ((bool)(false));
+                this.columnreceipt_print_prompt.DefaultValue = ((bool)(false));
+                this.columnsd_OScalc.DefaultValue = ((bool)(false));
+                this.columnsd_UseButtonGraphics.DefaultValue = ((bool)(false));
+                this.columnsd_LogoLocation.MaxLength = 255;
+                this._columnst_Demo_mode.DefaultValue = ((bool)(false));
+                this.columnsd_DayEnd_SalesByTill.DefaultValue = ((bool)(false));
+                this.columnsd_DayEnd_SalesByUser.DefaultValue = ((bool)(false));
+                this.columnsd_DayEnd_PaymentsByTill.DefaultValue = ((bool)(false));
+                this.columnsd_DayEnd_UserShiftTimes.DefaultValue = ((bool)(false));
+                this.columnsd_DayEnd_VoidsByUser.DefaultValue = ((bool)(false));
+                this.columnsd_DayEnd_TipsbyUsers.DefaultValue = ((bool)(false));
+                this.columnsd_Receipt_Offer_Text.MaxLength = 255;
+                this.columnsd_DayEnd_Customers.DefaultValue = ((bool)(false));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new System_dataRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(System_dataRow);
             }
         }
     }
