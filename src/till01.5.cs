@@ -7,7 +7,6 @@ using System.Media;
 using System.IO.Ports;
 using System.Resources;
 using System.Globalization;
-using OneWireLinkLayer;
 using Microsoft.Reporting.WinForms;
 
 namespace ePos_touch

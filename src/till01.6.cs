@@ -8,15 +8,12 @@ using System.Data.Odbc;
 
 // printer
 using System.Drawing.Printing;
-using Microsoft.PointOfService;
 
 
 // report
 using Microsoft.Reporting.WinForms;
 
 // Dallas Key
-using OneWireAPI.Exceptions;
-using OneWireAPI;
 using ePos_touch.Properties;
 
 namespace ePos_touch

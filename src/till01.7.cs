@@ -12,7 +12,6 @@ using System.Drawing.Imaging;
 using System.Drawing.Printing;
 
 using Microsoft.Reporting.WinForms;
-using Microsoft.PointOfService;
 
 
 

@@ -4,7 +4,6 @@ using System.Data.OleDb;
 using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Imaging;
-using System.Printing;
 using System.Windows.Forms;
 using System.Data.Common;
 using System.Drawing.Printing;

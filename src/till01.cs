@@ -9,7 +9,6 @@ using System.Drawing.Printing;
 using DalSemi.OneWire;
 using DalSemi.OneWire.Adapter;
 using Microsoft.Reporting.WinForms;
-using Microsoft.PointOfService;
 
 namespace ePos_touch
 {

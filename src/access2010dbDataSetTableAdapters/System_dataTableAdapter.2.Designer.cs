@@ -254,6 +254,8 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("sd_UseButtonGraphics", global::System.Data.OleDb.OleDbType.Boolean, 2, global::System.Data.ParameterDirection.Input, 0, 0, "sd_UseButtonGraphics", global::System.Data.DataRowVersion.Current, false, null));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("sd_LogoLocation", global::System.Data.OleDb.OleDbType.WChar, 255, global::System.Data.ParameterDirection.Input, 0, 0, "sd_LogoLocation", global::System.Data.DataRowVersion.Current, false, null));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("st_Demo_mode", global::System.Data.OleDb.OleDbType.Boolean, 2, global::System.Data.ParameterDirection.Input, 0, 0, "st_Demo_mode", global::System.Data.DataRowVersion.Current, false, null));
+            // Insert fills 50 parameters by position; the fiftieth (st_Demo_mode1) has no column of
+            // its own and no ? in the text, so its value is not used.
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("st_Demo_mode1", global::System.Data.OleDb.OleDbType.Boolean, 2, global::System.Data.ParameterDirection.Input, 0, 0, "st_Demo_mode", global::System.Data.DataRowVersion.Current, false, null));
             this._adapter.UpdateCommand = new global::System.Data.OleDb.OleDbCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;

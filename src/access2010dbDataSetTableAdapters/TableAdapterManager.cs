@@ -81,6 +81,214 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             }
         }
         
+        private ordersTableAdapter _ordersTableAdapter;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.ComponentModel.EditorAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterManagerPropertyEditor, Microso" +
+            "ft.VSDesigner, Version=10.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a" +
+            "", "System.Drawing.Design.UITypeEditor")]
+        public ordersTableAdapter ordersTableAdapter {
+            get {
+                return this._ordersTableAdapter;
+            }
+            set {
+                this._ordersTableAdapter = value;
+            }
+        }
+        
+        private order_linesTableAdapter _order_linesTableAdapter;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.ComponentModel.EditorAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterManagerPropertyEditor, Microso" +
+            "ft.VSDesigner, Version=10.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a" +
+            "", "System.Drawing.Design.UITypeEditor")]
+        public order_linesTableAdapter order_linesTableAdapter {
+            get {
+                return this._order_linesTableAdapter;
+            }
+            set {
+                this._order_linesTableAdapter = value;
+            }
+        }
+        
+        private orders_closedTableAdapter _orders_closedTableAdapter;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.ComponentModel.EditorAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterManagerPropertyEditor, Microso" +
+            "ft.VSDesigner, Version=10.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a" +
+            "", "System.Drawing.Design.UITypeEditor")]
+        public orders_closedTableAdapter orders_closedTableAdapter {
+            get {
+                return this._orders_closedTableAdapter;
+            }
+            set {
+                this._orders_closedTableAdapter = value;
+            }
+        }
+        
+        private order_lines_closedTableAdapter _order_lines_closedTableAdapter;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.ComponentModel.EditorAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterManagerPropertyEditor, Microso" +
+            "ft.VSDesigner, Version=10.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a" +
+            "", "System.Drawing.Design.UITypeEditor")]
+        public order_lines_closedTableAdapter order_lines_closedTableAdapter {
+            get {
+                return this._order_lines_closedTableAdapter;
+            }
+            set {
+                this._order_lines_closedTableAdapter = value;
+            }
+        }
+        
+        private stock_delivery2TableAdapter _stock_delivery2TableAdapter;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.ComponentModel.EditorAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterManagerPropertyEditor, Microso" +
+            "ft.VSDesigner, Version=10.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a" +
+            "", "System.Drawing.Design.UITypeEditor")]
+        public stock_delivery2TableAdapter stock_delivery2TableAdapter {
+            get {
+                return this._stock_delivery2TableAdapter;
+            }
+            set {
+                this._stock_delivery2TableAdapter = value;
+            }
+        }
+        
+        private stock_log2TableAdapter _stock_log2TableAdapter;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.ComponentModel.EditorAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterManagerPropertyEditor, Microso" +
+            "ft.VSDesigner, Version=10.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a" +
+            "", "System.Drawing.Design.UITypeEditor")]
+        public stock_log2TableAdapter stock_log2TableAdapter {
+            get {
+                return this._stock_log2TableAdapter;
+            }
+            set {
+                this._stock_log2TableAdapter = value;
+            }
+        }
+        
+        private stock_deliveryTableAdapter _stock_deliveryTableAdapter;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.ComponentModel.EditorAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterManagerPropertyEditor, Microso" +
+            "ft.VSDesigner, Version=10.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a" +
+            "", "System.Drawing.Design.UITypeEditor")]
+        public stock_deliveryTableAdapter stock_deliveryTableAdapter {
+            get {
+                return this._stock_deliveryTableAdapter;
+            }
+            set {
+                this._stock_deliveryTableAdapter = value;
+            }
+        }
+        
+        private stock_logTableAdapter _stock_logTableAdapter;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.ComponentModel.EditorAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterManagerPropertyEditor, Microso" +
+            "ft.VSDesigner, Version=10.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a" +
+            "", "System.Drawing.Design.UITypeEditor")]
+        public stock_logTableAdapter stock_logTableAdapter {
+            get {
+                return this._stock_logTableAdapter;
+            }
+            set {
+                this._stock_logTableAdapter = value;
+            }
+        }
+        
+        private pay_methodsTableAdapter _pay_methodsTableAdapter;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.ComponentModel.EditorAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterManagerPropertyEditor, Microso" +
+            "ft.VSDesigner, Version=10.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a" +
+            "", "System.Drawing.Design.UITypeEditor")]
+        public pay_methodsTableAdapter pay_methodsTableAdapter {
+            get {
+                return this._pay_methodsTableAdapter;
+            }
+            set {
+                this._pay_methodsTableAdapter = value;
+            }
+        }
+        
+        private tm_usersTableAdapter _tm_usersTableAdapter;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.ComponentModel.EditorAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterManagerPropertyEditor, Microso" +
+            "ft.VSDesigner, Version=10.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a" +
+            "", "System.Drawing.Design.UITypeEditor")]
+        public tm_usersTableAdapter tm_usersTableAdapter {
+            get {
+                return this._tm_usersTableAdapter;
+            }
+            set {
+                this._tm_usersTableAdapter = value;
+            }
+        }
+        
+        private tm_userLogTableAdapter _tm_userLogTableAdapter;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.ComponentModel.EditorAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterManagerPropertyEditor, Microso" +
+            "ft.VSDesigner, Version=10.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a" +
+            "", "System.Drawing.Design.UITypeEditor")]
+        public tm_userLogTableAdapter tm_userLogTableAdapter {
+            get {
+                return this._tm_userLogTableAdapter;
+            }
+            set {
+                this._tm_userLogTableAdapter = value;
+            }
+        }
+        
+        private ContactsTableAdapter _contactsTableAdapter;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.ComponentModel.EditorAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterManagerPropertyEditor, Microso" +
+            "ft.VSDesigner, Version=10.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a" +
+            "", "System.Drawing.Design.UITypeEditor")]
+        public ContactsTableAdapter ContactsTableAdapter {
+            get {
+                return this._contactsTableAdapter;
+            }
+            set {
+                this._contactsTableAdapter = value;
+            }
+        }
+        
+        private day_endTableAdapter _day_endTableAdapter;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.ComponentModel.EditorAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterManagerPropertyEditor, Microso" +
+            "ft.VSDesigner, Version=10.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a" +
+            "", "System.Drawing.Design.UITypeEditor")]
+        public day_endTableAdapter day_endTableAdapter {
+            get {
+                return this._day_endTableAdapter;
+            }
+            set {
+                this._day_endTableAdapter = value;
+            }
+        }
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         public UpdateOrderOption UpdateOrder {
@@ -133,6 +341,84 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
                 global::System.Data.DataRow[] rows = dataSet.groups.Select(null, null, state);
                 if (((rows != null) && (0 < rows.Length))) {
                     result = (result + this._groupsTableAdapter.Update(rows));
+                }
+            }
+            if ((this._ordersTableAdapter != null)) {
+                global::System.Data.DataRow[] rows = dataSet.orders.Select(null, null, state);
+                if (((rows != null) && (0 < rows.Length))) {
+                    result = (result + this._ordersTableAdapter.Update(rows));
+                }
+            }
+            if ((this._order_linesTableAdapter != null)) {
+                global::System.Data.DataRow[] rows = dataSet.order_lines.Select(null, null, state);
+                if (((rows != null) && (0 < rows.Length))) {
+                    result = (result + this._order_linesTableAdapter.Update(rows));
+                }
+            }
+            if ((this._orders_closedTableAdapter != null)) {
+                global::System.Data.DataRow[] rows = dataSet.orders_closed.Select(null, null, state);
+                if (((rows != null) && (0 < rows.Length))) {
+                    result = (result + this._orders_closedTableAdapter.Update(rows));
+                }
+            }
+            if ((this._order_lines_closedTableAdapter != null)) {
+                global::System.Data.DataRow[] rows = dataSet.order_lines_closed.Select(null, null, state);
+                if (((rows != null) && (0 < rows.Length))) {
+                    result = (result + this._order_lines_closedTableAdapter.Update(rows));
+                }
+            }
+            if ((this._stock_delivery2TableAdapter != null)) {
+                global::System.Data.DataRow[] rows = dataSet.stock_delivery2.Select(null, null, state);
+                if (((rows != null) && (0 < rows.Length))) {
+                    result = (result + this._stock_delivery2TableAdapter.Update(rows));
+                }
+            }
+            if ((this._stock_log2TableAdapter != null)) {
+                global::System.Data.DataRow[] rows = dataSet.stock_log2.Select(null, null, state);
+                if (((rows != null) && (0 < rows.Length))) {
+                    result = (result + this._stock_log2TableAdapter.Update(rows));
+                }
+            }
+            if ((this._stock_deliveryTableAdapter != null)) {
+                global::System.Data.DataRow[] rows = dataSet.stock_delivery.Select(null, null, state);
+                if (((rows != null) && (0 < rows.Length))) {
+                    result = (result + this._stock_deliveryTableAdapter.Update(rows));
+                }
+            }
+            if ((this._stock_logTableAdapter != null)) {
+                global::System.Data.DataRow[] rows = dataSet.stock_log.Select(null, null, state);
+                if (((rows != null) && (0 < rows.Length))) {
+                    result = (result + this._stock_logTableAdapter.Update(rows));
+                }
+            }
+            if ((this._pay_methodsTableAdapter != null)) {
+                global::System.Data.DataRow[] rows = dataSet.pay_methods.Select(null, null, state);
+                if (((rows != null) && (0 < rows.Length))) {
+                    result = (result + this._pay_methodsTableAdapter.Update(rows));
+                }
+            }
+            if ((this._tm_usersTableAdapter != null)) {
+                global::System.Data.DataRow[] rows = dataSet.tm_users.Select(null, null, state);
+                if (((rows != null) && (0 < rows.Length))) {
+                    result = (result + this._tm_usersTableAdapter.Update(rows));
+                }
+            }
+            if ((this._tm_userLogTableAdapter != null)) {
+                global::System.Data.DataRow[] rows = dataSet.tm_userLog.Select(null, null, state);
+                if (((rows != null) && (0 < rows.Length))) {
+                    result = (result + this._tm_userLogTableAdapter.Update(rows));
+                }
+            }
+            if ((this._contactsTableAdapter != null)) {
+                global::System.Data.DataRow[] rows = dataSet.Contacts.Select(null, null, state);
+                if (((rows != null) && (0 < rows.Length))) {
+                    result = (result + this._contactsTableAdapter.Update(rows));
+                }
+            }
+            if ((this._day_endTableAdapter != null)) {
+                global::System.Data.DataRow[] rows = dataSet.day_end.Select(null, null, state);
+                if (((rows != null) && (0 < rows.Length))) {
+                    result = (result + this._day_endTableAdapter.Update(rows));
                 }
             }
             return result;

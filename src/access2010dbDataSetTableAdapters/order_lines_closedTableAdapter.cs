@@ -178,7 +178,16 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             this._commandCollection[1].Connection = this.Connection;
             // ordl_key is left out: the closed table numbers its own rows, as the live numbers start again
             // once the live lines are deleted.
-            this._commandCollection[1].CommandText = "INSERT INTO order_lines_closed SELECT * FROM order_lines";
+            this._commandCollection[1].CommandText = "INSERT INTO order_lines_closed (ordl_qty, ordl_desc, ordl_value, ordl_type, ordl" +
+                "_prod_id, ordl_print_sort, ordl_ord_no, ordl_void, ordl_net_value, ordl_parent_l" +
+                "ine, ordl_missing_parent, ordl_vat_per, ordl_vat_value, ordl_vat_code, ordl_prod" +
+                "_value, ordl_printed, ordl_mult, ordl_user_id, ordl_user_name, ordl_till_no, ord" +
+                "l_till_name, ordl_DayEndNo, ordl_acc_id, ordl_acc_name, ordl_acc_phone, ordl_dat" +
+                "e) SELECT ordl_qty, ordl_desc, ordl_value, ordl_type, ordl_prod_id, ordl_print_s" +
+                "ort, ordl_ord_no, ordl_void, ordl_net_value, ordl_parent_line, ordl_missing_pare" +
+                "nt, ordl_vat_per, ordl_vat_value, ordl_vat_code, ordl_prod_value, ordl_printed, " +
+                "ordl_mult, ordl_user_id, ordl_user_name, ordl_till_no, ordl_till_name, ordl_DayE" +
+                "ndNo, ordl_acc_id, ordl_acc_name, ordl_acc_phone, ordl_date FROM order_lines";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[2] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[2].Connection = this.Connection;
