@@ -329,9 +329,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             return this.Adapter.Update(dataRows);
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual object Sys_DemoMode() {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[7];
             global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
@@ -357,9 +354,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             }
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual string Sys_LogoURL() {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[10];
             global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
@@ -385,9 +379,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             }
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual object Sys_useOSCalc() {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[19];
             global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
@@ -413,9 +404,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             }
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual object Sys_UseButtonGraphics() {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[18];
             global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
@@ -441,9 +429,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             }
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual object Sys_UserSeq() {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[21];
             global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
@@ -469,9 +454,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             }
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual object Sys_StockDelNo() {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[16];
             global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
@@ -497,9 +479,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             }
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual object Sys_PrintNever() {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[14];
             global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
@@ -525,9 +504,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             }
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual object Sys_PrintAsk() {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[13];
             global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
@@ -553,9 +529,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             }
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual object Sys_PayMethodSeq() {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[12];
             global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
@@ -581,9 +554,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             }
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual object SysData_DayEndNo() {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[22];
             global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
@@ -609,9 +579,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             }
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual object SysData_DE_byCustomers() {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[23];
             global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
@@ -637,9 +604,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             }
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual object SysData_DE_byPaytypes() {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[24];
             global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
@@ -665,9 +629,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             }
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual object SysData_DE_byTills() {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[25];
             global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
@@ -693,9 +654,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             }
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual object SysData_DE_byUser() {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[26];
             global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
@@ -721,9 +679,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             }
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual object SysData_DE_byVoidbyUser() {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[27];
             global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
@@ -749,9 +704,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             }
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual object SysData_DE_TipsbyUsers() {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[28];
             global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
@@ -777,9 +729,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             }
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual object SysData_DE_UserShiftTimes() {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[29];
             global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
@@ -805,9 +754,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             }
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual object system_data_currentPLUno() {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[33];
             global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
@@ -833,10 +779,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             }
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, false)]
         public virtual int Sys_UserPlus1() {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[20];
             global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
@@ -856,10 +798,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             return returnValue;
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, false)]
         public virtual int Sys_StockDelPlus1() {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[17];
             global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
@@ -879,10 +817,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             return returnValue;
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, false)]
         public virtual int Sys_PayMethodPlus1() {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[11];
             global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
@@ -902,10 +836,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             return returnValue;
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, false)]
         public virtual int SeqDayEndNoUpdate(global::System.Nullable<int> sd_SeqNo_DayEnd) {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[1];
             if ((sd_SeqNo_DayEnd.HasValue == true)) {
@@ -931,10 +861,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             return returnValue;
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, false)]
         public virtual int SeqOrderNoUpdate(global::System.Nullable<int> sd_SeqNo_Order) {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[3];
             if ((sd_SeqNo_Order.HasValue == true)) {
@@ -960,10 +886,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             return returnValue;
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, false)]
         public virtual int SeqPLUnoUpdate() {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[4];
             global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
@@ -983,9 +905,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             return returnValue;
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual object Sys_MenuSeq() {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[32];
             global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
@@ -1011,10 +930,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             }
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, false)]
         public virtual int Sys_MenuPlus1() {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[2];
             global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
@@ -1034,9 +949,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             return returnValue;
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual object Sys_GroupSeq() {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[9];
             global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
@@ -1062,10 +974,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             }
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, false)]
         public virtual int Sys_GroupPlus1() {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[8];
             global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
@@ -1085,9 +993,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             return returnValue;
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual object Sys_CustSeq() {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[6];
             global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
@@ -1113,10 +1018,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             }
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, false)]
         public virtual int Sys_CustPlus1() {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[5];
             global::System.Data.ConnectionState previousConnectionState = command.Connection.State;

@@ -11,7 +11,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
     [global::System.ComponentModel.DataObjectAttribute(true)]
     [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
         ", Version=10.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     public partial class order_linesTableAdapter : global::System.ComponentModel.Component {
         
         private global::System.Data.OleDb.OleDbDataAdapter _adapter;
@@ -24,14 +23,10 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
         
         private bool _clearBeforeFill;
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         public order_linesTableAdapter() {
             this.ClearBeforeFill = true;
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         protected internal global::System.Data.OleDb.OleDbDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
@@ -41,8 +36,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             }
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         internal global::System.Data.OleDb.OleDbConnection Connection {
             get {
                 if ((this._connection == null)) {
@@ -69,8 +62,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             }
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         internal global::System.Data.OleDb.OleDbTransaction Transaction {
             get {
                 return this._transaction;
@@ -95,8 +86,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             }
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         protected global::System.Data.OleDb.OleDbCommand[] CommandCollection {
             get {
                 if ((this._commandCollection == null)) {
@@ -106,8 +95,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             }
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         public bool ClearBeforeFill {
             get {
                 return this._clearBeforeFill;
@@ -117,8 +104,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             }
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         private void InitAdapter() {
             this._adapter = new global::System.Data.OleDb.OleDbDataAdapter();
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
@@ -154,15 +139,11 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             this._adapter.TableMappings.Add(tableMapping);
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         private void InitConnection() {
             this._connection = new global::System.Data.OleDb.OleDbConnection();
             this._connection.ConnectionString = global::ePos_touch.Properties.Settings.Default.ePosdbConnectionString;
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         private void InitCommandCollection() {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[12];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
@@ -277,10 +258,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             this._commandCollection[11].CommandType = global::System.Data.CommandType.Text;
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(access2010dbDataSet.order_linesDataTable dataTable) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((this.ClearBeforeFill == true)) {
@@ -290,10 +267,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             return returnValue;
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
         public virtual int OrdCurrent(access2010dbDataSet.order_linesDataTable dataTable, global::System.Nullable<int> ordl_ord_no) {
             this.Adapter.SelectCommand = this.CommandCollection[1];
             if ((ordl_ord_no.HasValue == true)) {
@@ -309,10 +282,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             return returnValue;
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
         public virtual int OrdLines_byVoids(access2010dbDataSet.order_linesDataTable dataTable) {
             this.Adapter.SelectCommand = this.CommandCollection[2];
             if ((this.ClearBeforeFill == true)) {
@@ -322,10 +291,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             return returnValue;
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
         public virtual int OrdLines_byPayment(access2010dbDataSet.order_linesDataTable dataTable) {
             this.Adapter.SelectCommand = this.CommandCollection[3];
             if ((this.ClearBeforeFill == true)) {
@@ -335,10 +300,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             return returnValue;
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Insert, false)]
         public virtual int InsertOrdLine(global::System.Nullable<int> ordl_ord_no, string ordl_desc, global::System.Nullable<decimal> ordl_value, global::System.Nullable<int> ordl_qty, global::System.Nullable<int> ordl_type, global::System.Nullable<int> ordl_prod_id, global::System.Nullable<decimal> ordl_net_value, global::System.Nullable<int> ordl_parent_line, global::System.Nullable<int> ordl_missing_parent, global::System.Nullable<decimal> ordl_vat_per, global::System.Nullable<decimal> ordl_vat_value, global::System.Nullable<int> ordl_vat_code, global::System.Nullable<decimal> ordl_prod_value, global::System.Nullable<int> ordl_printed, global::System.Nullable<int> ordl_mult, global::System.Nullable<int> ordl_user_id, string ordl_user_name, global::System.Nullable<int> ordl_till_no, string ordl_till_name, global::System.Nullable<int> ordl_DayEndNo, global::System.Nullable<int> ordl_acc_id, string ordl_acc_name, string ordl_acc_phone) {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[4];
             if ((ordl_ord_no.HasValue == true)) {
@@ -496,9 +457,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             return returnValue;
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual global::System.Nullable<int> OrdLinesCount(global::System.Nullable<int> ordl_ord_no) {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[5];
             if ((ordl_ord_no.HasValue == true)) {
@@ -530,9 +488,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             }
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual global::System.Nullable<double> OrdLinesTotal(global::System.Nullable<int> ordl_ord_no) {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[6];
             if ((ordl_ord_no.HasValue == true)) {
@@ -565,9 +520,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             }
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual global::System.Nullable<double> OrdLinesProdValue(global::System.Nullable<int> ordl_ord_no) {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[7];
             if ((ordl_ord_no.HasValue == true)) {
@@ -600,9 +552,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             }
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual global::System.Nullable<double> OrdLinesProdGroupValue(global::System.Nullable<int> ordl_ord_no, global::System.Nullable<int> ordl_type) {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[8];
             if ((ordl_ord_no.HasValue == true)) {
@@ -641,10 +590,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             }
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, false)]
         public virtual int OrdLineVoid(string ordl_desc, int Original_ordl_key) {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[9];
             if ((ordl_desc == null)) {
@@ -671,10 +616,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             return returnValue;
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, false)]
         public virtual int OrdLines_addDayEnd(global::System.Nullable<int> ordl_DayEndNo) {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[10];
             if ((ordl_DayEndNo.HasValue == true)) {
@@ -700,10 +641,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             return returnValue;
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Delete, false)]
         public virtual int OrdLinesDayEndALLDelete() {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[11];
             global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
@@ -723,9 +660,6 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             return returnValue;
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual int Update(global::System.Data.DataRow[] dataRows) {
             return this.Adapter.Update(dataRows);
         }
