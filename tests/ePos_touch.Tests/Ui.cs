@@ -38,6 +38,40 @@ namespace ePos_touch.Tests
             return All(root).OfType<T>().FirstOrDefault(c => c.Name == nameOrText || c.Text == nameOrText);
         }
 
+        // Clicks the button found by Name or Text, and lets the form handle what follows.
+        public static void Click(Control root, string nameOrText)
+        {
+            Button b = Find<Button>(root, nameOrText);
+            Assert.True(b != null, "no button " + nameOrText);
+            b.PerformClick();
+            Application.DoEvents();
+        }
+
+        static readonly HashSet<Form> answered = new HashSet<Form>();
+
+        // Answers the next dialog of type T that the code shows (modally), once: a person's
+        // input, e.g. Ui.OnDialog<alter>(f => Ui.Click(f, "YES")).
+        public static void OnDialog<T>(Action<T> answer) where T : Form
+        {
+            EventHandler idle = null;
+            idle = (s, e) =>
+            {
+                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible && !answered.Contains(x));
+                if (f == null) return;
+                answered.Add(f);
+                Application.Idle -= idle;
+                answer(f);
+            };
+            Application.Idle += idle;
+        }
+
+        // Types digits on a keypad form (buttons named key0..key9) and presses OK.
+        public static void Keypad(Form f, string digits)
+        {
+            foreach (char c in digits) Click(f, "key" + c);
+            Click(f, "OK");
+        }
+
         public static string StatusText(Control root)
         {
             return string.Join(" ", All(root).OfType<StatusStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).Select(i => i.Text));
