@@ -655,6 +655,7 @@ namespace ePos_touch {
                 this.columnplu_price05_desc.MaxLength = 255;
                 this.columnplu_Sales_Qty.DefaultValue = ((int)(0));
                 this.columnplu_Stock_Qty.DefaultValue = ((int)(0));
+                this.columnplu_Loc_fav.DefaultValue = ((int)(0));
                 this.columnplu_ShowOptionMenu.DefaultValue = ((bool)(false));
             }
             
