@@ -63,6 +63,7 @@ namespace ePos_touch
         private void cancel_Click(object sender, EventArgs e)
         {
             till01.CalcCancel = 1;
+            till01.CalcFormValue = 0;
             this.Close();
         }
     }
