@@ -14,12 +14,17 @@ namespace ePos_touch.Tests
         const BindingFlags Hidden = BindingFlags.Instance | BindingFlags.NonPublic;
 
         // Groups 1 (drinks, 20% VAT) and 2 (food, 0%); menu 10 "Drinks" with sub-menu 11 "Wine";
-        // products saved through a DataSet row as DR_Product_new saves them (no stock or sales set);
-        // Ann (user 5) has table 7 (order 50, 3 covers) and an open table 0 (order 51).
-        static till01 Demo()
+        // products saved through a DataSet row as DR_Product_new saves them (no stock, sales or
+        // favourites place set); Ann (user 5) has table 7 (order 50, 3 covers) and an open table 0
+        // (order 51). popUp: setup's "Use POP UP calculator".
+        static till01 Demo(bool popUp = false)
         {
             till01 till = TillTests.Start();
             var ds = new access2010dbDataSet();
+            var sys = new System_dataTableAdapter();
+            sys.Fill(ds.System_data);
+            ds.System_data.Rows[0]["sd_OScalc"] = popUp;
+            sys.Update(ds.System_data);
             ds.groups.Rows.Add(1, "Drinks", 20.0);
             ds.groups.Rows.Add(2, "Food", 0.0);
             new groupsTableAdapter().Update(ds.groups);
@@ -43,7 +48,7 @@ namespace ePos_touch.Tests
             r["plu_ref"] = plu; r["plu_desc01"] = desc; r["plu_desc_button_01"] = desc;
             r["plu_desc_button_02"] = ""; r["plu_desc_button_03"] = ""; r["plu_menus"] = menu;
             r["plu_group"] = group; r["plu_price_total"] = price; r["plu_favorite_item"] = fav;
-            r["plu_bin_number"] = bin; r["plu_Loc_fav"] = 1; r["plu_Loc_menu"] = 1;
+            r["plu_bin_number"] = bin; r["plu_Loc_menu"] = 1;
             ds.products.Rows.Add(r);
         }
 
@@ -295,7 +300,7 @@ namespace ePos_touch.Tests
             {
                 Ui.Click(till, "Menus_button");
                 Assert.Equal(new[] { "Drinks", "FIND\rProduct", "Favorites" }, Buttons(till, "flowLayoutPanelMenus"));
-                Assert.Equal(new[] { "", "Tea\r\r\r" + Money(2.40m) }, Buttons(till, "FlowLayoutPanel2"));
+                Assert.Equal(new[] { "Tea\r\r\r" + Money(2.40m) }, Buttons(till, "FlowLayoutPanel2"));
 
                 Ui.Click(till, "Drinks");
                 Assert.Equal(new[] { "<<< BACK", "Wine", "FIND\rProduct", "Drinks" }, Buttons(till, "flowLayoutPanelMenus"));
@@ -359,6 +364,30 @@ namespace ePos_touch.Tests
                 Assert.Equal(new[] { "3 Tea 7.20", "1 Soup 3.50" }, Lines(till));
                 Assert.Equal(0m, OrderLines(1)[1]["ordl_vat_value"]);
                 Assert.Equal(Money(10.70m), Shown(till, "ord_goodsTextBox"));
+            }
+        }
+
+        [Fact]
+        public void J17_WithThePopUpCalculatorQuantityAndPriceAreAskedForAndCancelAddsNothing()
+        {
+            using (till01 till = Demo(popUp: true))
+            {
+                Ui.Click(till, "NEW\rOPEN TABLE");
+                Ui.Click(till, "Drinks");
+                Ui.OnDialog<calculator>(f => Ui.Keypad(f, "2"));
+                Ui.OnDialog<calculator>(f => Ui.Keypad(f, "350"));
+                Ui.Click(till, "102");
+                Assert.Equal(new[] { "2 Soup 7.00" }, Lines(till));
+
+                Ui.OnDialog<calculator>(f => Ui.Keypad(f, "1"));
+                Ui.OnDialog<calculator>(f => Ui.Click(f, "cancel"));
+                Ui.Click(till, "102");
+                Assert.Equal("Please enter a value first for this product!", Alert(till));
+                Ui.OnDialog<calculator>(f => Ui.Click(f, "cancel"));
+                Ui.Click(till, "101");
+                Assert.Equal("Action cancelled", Alert(till));
+                Assert.Equal(new[] { "2 Soup 7.00" }, Lines(till));
+                Assert.Equal("-2/2/7", Stock(102));
             }
         }
 
