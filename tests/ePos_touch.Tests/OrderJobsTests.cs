@@ -177,7 +177,7 @@ namespace ePos_touch.Tests
                 Ui.OnDialog<calculator>(f => { Ui.Click(f, "key5"); Ui.Click(f, "cancel"); });
                 Ui.Click(till, "NEW\rTABLE");
                 Assert.Equal("You must enter a table no. first !", Alert(till));
-                Assert.Single(MyOrders(), k => k == 1);
+                Assert.Equal(new[] { 1 }, MyOrders());
             }
         }
 
