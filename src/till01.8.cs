@@ -242,16 +242,16 @@ namespace ePos_touch
         /// </summary>
         void linkLabel1_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
-            {
+            try {
           System.Diagnostics.Process.Start(e.Link.LinkData.ToString());
-            }
+            } catch (System.ComponentModel.Win32Exception) { }     // Mono throws where no program opens links: it ended the till
         }
 
         void linkLabel2_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
-            {
+            try {
           System.Diagnostics.Process.Start(e.Link.LinkData.ToString());
-            }
+            } catch (System.ComponentModel.Win32Exception) { }     // Mono throws where no program opens links: it ended the till
         }
 
         void label1_Click(object sender, System.EventArgs e)
