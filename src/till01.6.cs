@@ -394,6 +394,7 @@ namespace ePos_touch
                                dayEndComplete actionForm1 = new dayEndComplete();
                                actionForm1.ShowDialog();
                     }
+                    DayEndNo = Convert.ToInt32(system_dataTableAdapter.SysData_DayEndNo());
                               
                 }
 
