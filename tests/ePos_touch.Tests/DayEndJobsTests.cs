@@ -78,7 +78,7 @@ namespace ePos_touch.Tests
         }
 
         [Fact]
-        public void EndOfDayRefusesWhileATableIsOpen()
+        public void EndOfDayRefusesWhileATableIsOpenAndClearsNothingUnlessConfirmed()
         {
             using (till01 till = More())
             {
@@ -87,9 +87,17 @@ namespace ePos_touch.Tests
                 Ui.Click(till, "End of Day\r(CLEAR data)");
                 Assert.StartsWith("ALERT!\rYou have: 1 OPEN tables on this till!!", TillTests.Alert(till));
                 Assert.NotNull(Ui.Find<Button>(till, "NEW\rTABLE"));
+
+                Orders.OrderPayFull2(1);
+                Ui.Click(till, "More_button");
+                Ui.OnDialog<alter>(f => Ui.Click(f, "NO"));
+                Ui.Click(till, "End of Day\r(CLEAR data)");
+                Assert.True(Ui.Pump(() => !Application.OpenForms.OfType<alter>().Any()));
                 var ds = new access2010dbDataSet();
                 Orders.Fill(ds.orders);
                 Assert.Equal(2, ds.orders.Rows.Count);
+                Assert.Equal(0, Convert.ToInt32(new System_dataTableAdapter().SysData_DayEndNo()));
+                Assert.False(Ui.Find<Label>(till, "ActionMessageLabel").Visible);
             }
         }
 
