@@ -12,6 +12,13 @@ namespace ePos_touch.Tests
     // Drives real forms: pumps the message loop and finds controls as a person would see them.
     static class Ui
     {
+        // The key workers of earlier tests' tills keep polling their bus on pool threads; enough
+        // threads at once lets each new worker start without waiting for the pool to grow.
+        static Ui()
+        {
+            System.Threading.ThreadPool.SetMinThreads(64, 64);
+        }
+
         public static bool Pump(Func<bool> done, int seconds = 10)
         {
             DateTime end = DateTime.Now.AddSeconds(seconds);
