@@ -23,7 +23,6 @@ namespace ePos_touch.Tests
         static void Run(string bus, Action<DataRow> sys, Action<till01> job)
         {
             Ui.FreshDatabase();
-            if (bus == null) Environment.SetEnvironmentVariable("ONEWIRE_BUS", null);
             var users = new tm_usersTableAdapter();
             users.User_NewDallasKey(5, Key);
             var ds = new access2010dbDataSet();
@@ -35,35 +34,15 @@ namespace ePos_touch.Tests
             if (sys != null) sys(ds.System_data.Rows[0]);
             sd.Update(ds.System_data);
 
-            var till = new till01();
-            // In a new process the key search starts with DKey01 == DKey02 (""); DKey02 is static,
-            // so here it may still hold an earlier till's reader chip.
-            typeof(till01).GetField("DKey01", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(till, "0000000000000000");
+            var till = TillTests.Start(bus, false);
             try
             {
-                till.Show();
-                Application.DoEvents();
                 job(till);
             }
             finally
             {
-                // The key workers never end by themselves: park this till's on a silent bus.
-                if (till.adapter != null) till.adapter = new Parked();
-                Thread.Sleep(300);
-                till01.DKey02 = "";
-                till.Dispose();
+                TillTests.Park(till);
             }
-        }
-
-        class Parked : PortAdapter
-        {
-            public override bool BeginExclusive(bool blocking) { return true; }
-            public override void EndExclusive() { }
-            public override void SetSearchAllDevices() { }
-            public override void TargetAllFamilies() { }
-            public override OWSpeed Speed { get; set; }
-            public override bool GetFirstDevice(byte[] address, int offset) { Thread.Sleep(Timeout.Infinite); return false; }
-            public override bool GetNextDevice(byte[] address, int offset) { return false; }
         }
 
         static DataRow User(int id)

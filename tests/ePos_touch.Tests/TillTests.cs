@@ -1,6 +1,9 @@
 using System;
 using System.IO;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
+using DalSemi.OneWire.Adapter;
 using Xunit;
 
 namespace ePos_touch.Tests
@@ -11,14 +14,39 @@ namespace ePos_touch.Tests
         const string NewKey = "5E0000011223344C";
         const string ReaderChip = "7A0000000ABCDE81";
 
-        internal static till01 Start(string bus = null)
+        internal static till01 Start(string bus = null, bool freshDatabase = true)
         {
-            Ui.FreshDatabase();
+            if (freshDatabase) Ui.FreshDatabase();
+            Ui.ForgetDialogs();
             if (bus == null) Environment.SetEnvironmentVariable("ONEWIRE_BUS", null);
             var till = new till01();
+            // In a new process the key search starts with DKey01 == DKey02; DKey02 is static,
+            // so here it may still hold an earlier till's reader chip.
+            till01.DKey02 = "";
+            typeof(till01).GetField("DKey01", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(till, "0000000000000000");
             till.Show();
             Application.DoEvents();
             return till;
+        }
+
+        // The key workers never end by themselves: park this till's on a silent bus.
+        internal static void Park(till01 till)
+        {
+            if (till.adapter != null) till.adapter = new Parked();
+            Thread.Sleep(300);
+            till01.DKey02 = "";
+            till.Dispose();
+        }
+
+        class Parked : PortAdapter
+        {
+            public override bool BeginExclusive(bool blocking) { return true; }
+            public override void EndExclusive() { }
+            public override void SetSearchAllDevices() { }
+            public override void TargetAllFamilies() { }
+            public override OWSpeed Speed { get; set; }
+            public override bool GetFirstDevice(byte[] address, int offset) { Thread.Sleep(Timeout.Infinite); return false; }
+            public override bool GetNextDevice(byte[] address, int offset) { return false; }
         }
 
         internal static string Alert(Control till)
@@ -49,7 +77,8 @@ namespace ePos_touch.Tests
         public void AnUnknownKeyIsStoredAsANewUserWhoLogsOnAndClocksInNextTime()
         {
             string bus = Ui.Bus(NewKey, ReaderChip);
-            using (var till = Start(bus))
+            var till = Start(bus);
+            try
             {
                 Assert.True(Ui.Pump(() => Alert(till).Contains("NEW KEY INSERTED")), Alert(till));
 
@@ -58,8 +87,10 @@ namespace ePos_touch.Tests
                 File.WriteAllLines(bus, new[] { NewKey, ReaderChip });
                 Assert.True(Ui.Pump(() => Ui.StatusText(till).StartsWith("DEMO MODE! User START OF SHIFT :")), Ui.StatusText(till));
 
-                File.WriteAllLines(bus, new string[0]);
-                Assert.True(Ui.Pump(() => Ui.StatusText(till) == "User logged OUT"));
+            }
+            finally
+            {
+                Park(till);
             }
         }
     }

@@ -55,6 +55,14 @@ namespace ePos_touch.Tests
         }
 
         static readonly HashSet<Form> answered = new HashSet<Form>();
+        static readonly List<EventHandler> pending = new List<EventHandler>();
+
+        // Drops the answers an earlier test registered and no dialog took.
+        public static void ForgetDialogs()
+        {
+            foreach (EventHandler h in pending) Application.Idle -= h;
+            pending.Clear();
+        }
 
         // Answers the next dialog of type T that the code shows (modally), once: a person's
         // input, e.g. Ui.OnDialog<alter>(f => Ui.Click(f, "YES")).
@@ -67,9 +75,11 @@ namespace ePos_touch.Tests
                 if (f == null) return;
                 answered.Add(f);
                 Application.Idle -= idle;
+                pending.Remove(idle);
                 answer(f);
             };
             Application.Idle += idle;
+            pending.Add(idle);
         }
 
         // Types digits on a keypad form (buttons named key0..key9) and presses OK.
