@@ -207,7 +207,7 @@ namespace ePos_touch
 
             if (!HideOnScreenCalc)
             {
-                calculator calc = new calculator("Please enter the Gratuity amount", 1, 0);
+                calculator calc = new calculator("Please enter the Gratuity amount", 0, 0);
                 calc.ShowDialog();
                 screenCalcValue = (int)CalcFormValue;
                 screenCalcValue = screenCalcValue / 100; 
