@@ -77,7 +77,7 @@ namespace ePos_touch
             dataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             dataGridViewTextBoxColumn2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             System_dataTableAdapter = new ePos_touch.access2010dbDataSetTableAdapters.System_dataTableAdapter();
-            stock_delivery2DataGridView = new System.Windows.Forms.DataGridView();
+            stock_delivery2DataGridView = new ePos_touch.BoundDataGridView();
             stocklog_Product_ref = new System.Windows.Forms.DataGridViewTextBoxColumn();
             dataGridViewTextBoxColumn21 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             dataGridViewTextBoxColumn23 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -229,7 +229,7 @@ namespace ePos_touch
             // 
             // stockDel_OpenCheckBox
             // 
-            stockDel_OpenCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", stock_delivery2BindingSource, "stockDel_Open", true));
+            stockDel_OpenCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", stock_delivery2BindingSource, "stockDel_Open", true));
             stockDel_OpenCheckBox.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
             stockDel_OpenCheckBox.ForeColor = System.Drawing.Color.Red;
             stockDel_OpenCheckBox.Location = new System.Drawing.Point(9, 75);
@@ -262,7 +262,7 @@ namespace ePos_touch
             // 
             // dateTimePicker1
             // 
-            dateTimePicker1.DataBindings.Add(new System.Windows.Forms.Binding("Text", stock_delivery2BindingSource, "stockDel_Date", true));
+            dateTimePicker1.DataBindings.Add(new System.Windows.Forms.Binding("Value", stock_delivery2BindingSource, "stockDel_Date", true));
             dateTimePicker1.Enabled = false;
             dateTimePicker1.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
             dateTimePicker1.Location = new System.Drawing.Point(102, 34);
@@ -610,7 +610,7 @@ namespace ePos_touch
         private access2010dbDataSetTableAdapters.System_dataTableAdapter System_dataTableAdapter;
         private System.Windows.Forms.BindingSource stock_delivery2BindingSource;
         private access2010dbDataSetTableAdapters.stock_delivery2TableAdapter stock_delivery2TableAdapter;
-        private System.Windows.Forms.DataGridView stock_delivery2DataGridView;
+        private ePos_touch.BoundDataGridView stock_delivery2DataGridView;
         private System.Windows.Forms.BindingSource stock_log2BindingSource;
         private access2010dbDataSetTableAdapters.stock_log2TableAdapter stock_log2TableAdapter;
         private System.Windows.Forms.DataGridView stock_log2DataGridView;

@@ -34,6 +34,11 @@ namespace ePos_touch
             // Selects the last delivery; the item grid and report follow it through the child
             // binding source.
             stock_delivery2BindingSource.MoveLast();
+            // Mono drops this relation, set in InitializeComponent while no delivery was loaded, and
+            // the items grid maps its columns only when it is bound, so it is bound again.
+            stock_log2BindingSource.DataMember = "stock_delivery2_stock_log2";
+            stock_log2DataGridView.DataSource = null;
+            stock_log2DataGridView.DataSource = stock_log2BindingSource;
             // Must follow the fills and the move so the report reads loaded data.
             reportViewer1.RefreshReport();
         }

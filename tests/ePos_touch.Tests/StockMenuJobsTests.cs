@@ -1,0 +1,139 @@
+using System;
+using System.Data.Common;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace ePos_touch.Tests
+{
+    // J31-J36: stock deliveries and the manager screens for products, menus and groups, in the till.
+    public class StockMenuJobsTests
+    {
+        const string Key = "6F0000011223344C";
+        const string ReaderChip = "7A0000000ABCDE81";
+
+        // Runs SQL on the till's database; with no further argument, returns the first column of the first row.
+        static object Sql(string sql, params object[] values)
+        {
+            Type type = typeof(till01).Assembly.GetType("System.Data.OleDb.OleDbConnection");
+            using (var c = (DbConnection)Activator.CreateInstance(type))
+            {
+                c.ConnectionString = @"Provider=Microsoft.ACE.OLEDB.12.0;Data Source=|DataDirectory|\ePosdb.accdb";
+                c.Open();
+                DbCommand cmd = c.CreateCommand();
+                cmd.CommandText = sql;
+                foreach (object v in values) { DbParameter p = cmd.CreateParameter(); p.Value = v; cmd.Parameters.Add(p); }
+                return sql.StartsWith("SELECT") ? cmd.ExecuteScalar() : cmd.ExecuteNonQuery();
+            }
+        }
+
+        // Menu 7 "Dry goods" on the home screen with products 101 Beans (stockable, 4 in stock) and 102 Tea.
+        static void SeedMenu()
+        {
+            Sql("INSERT INTO menus VALUES (7, 'Dry goods', 0)");
+            Sql("INSERT INTO groups VALUES (1, 'Food', 20)");
+            Sql("INSERT INTO products (plu_ref, plu_desc01, plu_desc_button_01, plu_desc_button_02, plu_desc_button_03, plu_group, plu_menus, plu_use_scales, plu_Stock_Qty, plu_price_total, plu_Loc_menu) VALUES (101, 'Beans', 'Beans', '', '', 1, 7, 1, 4, 1.5, 1)");
+            Sql("INSERT INTO products (plu_ref, plu_desc01, plu_desc_button_01, plu_desc_button_02, plu_desc_button_03, plu_group, plu_menus, plu_price_total, plu_Loc_menu) VALUES (102, 'Tea', 'Tea', '', '', 1, 7, 2, 2)");
+        }
+
+        static void Keys(till01 till, string digits)
+        {
+            foreach (char c in digits) Ui.Click(till, c == '0' ? "calc0" : "calc0" + c);
+        }
+
+        // A key user with the stock role logs on, opens the menu and presses STOCK ENTRY ON.
+        static till01 StockUserAtMenu()
+        {
+            string bus = Ui.Bus(ReaderChip);
+            Ui.FreshDatabase();
+            var till = new till01();
+            // Earlier tills' key workers keep writing the static DKey02; the empty key of a new process
+            // (DKey01 == DKey02 == "") makes the logon loop run, as this does whatever DKey02 holds.
+            typeof(till01).GetField("DKey01", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(till, "0000000000000000");
+            till.Show();
+            SeedMenu();
+            Sql("INSERT INTO tm_users (user_id, user_name, user_dallas_key, user_StockDelivery) VALUES (5, 'Sam', ?, 1)", Key);
+            File.WriteAllLines(bus, new[] { Key, ReaderChip });
+            Assert.True(Ui.Pump(() => Ui.StatusText(till).Contains("Sam")), Ui.StatusText(till));
+            Ui.Click(till, "Menus_button");
+            Ui.Click(till, "7");
+            return till;
+        }
+
+        // STOCK ENTRY ON, the quantity by the Qty key and the cost on the keypad, then the product, answered YES.
+        static void EnterStock(till01 till, string qty, string cost, string plu)
+        {
+            Ui.Click(till, "STOCK\rENTRY ON");
+            Keys(till, qty);
+            Ui.Click(till, "calcQty");
+            Keys(till, cost);
+            Ui.OnDialog<alter>(f => Ui.Click(f, "YES"));
+            Ui.Click(till, plu);
+        }
+
+        [Fact]
+        public void J31_J32_AStockUserEntersDeliveriesAndClosingOneStartsTheNext()
+        {
+            using (till01 till = StockUserAtMenu())
+            {
+                EnterStock(till, "6", "250", "101");
+                Assert.True(Ui.Pump(() => TillTests.Alert(till).Contains("6 stock added to: Beans")), TillTests.Alert(till));
+                Assert.Equal("STOCK\rENTRY ON", Ui.Find<Button>(till, "btn_StockEntry").Text);
+                EnterStock(till, "2", "100", "101");
+                Assert.True(Ui.Pump(() => TillTests.Alert(till).Contains("2 stock added to: Beans")), TillTests.Alert(till));
+
+                Assert.Equal(12, Convert.ToInt32(Sql("SELECT plu_Stock_Qty FROM products WHERE plu_ref = 101")));
+                Assert.Equal("1", Convert.ToString(Sql("SELECT group_concat(stockDel_Stoc_Seq) FROM stock_delivery2 WHERE stockDel_Open = 1")));
+                Assert.Equal(2, Convert.ToInt32(Sql("SELECT COUNT(*) FROM stock_log2 WHERE stocklog_Seq_No = 1 AND stocklog_User_Name = 'Sam'")));
+                // The cost is logged in minor units (screen value * 100).
+                Assert.Equal(250m, Convert.ToDecimal(Sql("SELECT stocklog_Stock_Value_dec FROM stock_log2 WHERE stocklog_Stock_Qty1 = 6")));
+
+                // J32: MORE, STOCK deliveries: the last delivery with its two lines; un-tick Open and SAVE.
+                Ui.Click(till, "More_button");
+                Ui.OnDialog<DRstock_delivery>(f =>
+                {
+                    Assert.Equal(2, Ui.Find<DataGridView>(f, "stock_log2DataGridView").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+                    CheckBox open = Ui.Find<CheckBox>(f, "stockDel_OpenCheckBox");
+                    open.Focus();
+                    open.Checked = false;
+                    Ui.Find<Button>(f, "close").Focus();
+                    Ui.Click(f, "close");
+                });
+                Ui.Click(till, "STOCK\rdeliveries");
+                Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM stock_delivery2 WHERE stockDel_Open = 1")));
+
+                Ui.Click(till, "Menus_button");
+                Ui.Click(till, "7");
+                EnterStock(till, "1", "", "101");
+                Assert.True(Ui.Pump(() => TillTests.Alert(till).Contains("1 stock added to: Beans")), TillTests.Alert(till));
+                Assert.Equal("2", Convert.ToString(Sql("SELECT group_concat(stockDel_Stoc_Seq) FROM stock_delivery2 WHERE stockDel_Open = 1")));
+                Assert.Equal(2, Convert.ToInt32(Sql("SELECT COUNT(*) FROM stock_delivery2")));
+            }
+        }
+
+        [Fact]
+        public void J31_StockEntryRefusesAProductNotStockedAZeroQuantityAndANo()
+        {
+            using (till01 till = StockUserAtMenu())
+            {
+                Ui.Click(till, "STOCK\rENTRY ON");
+                Ui.Click(till, "102");
+                Assert.Contains("This is NOT a stockable product", TillTests.Alert(till));
+
+                Keys(till, "0");
+                Ui.Click(till, "calcQty");
+                Ui.Click(till, "101");
+                Assert.Contains("Quantity must be more that 0 (zero) !", TillTests.Alert(till));
+
+                Ui.Click(till, "STOCK\rENTRY ON");
+                Ui.OnDialog<alter>(f => Ui.Click(f, "NO"));
+                Ui.Click(till, "101");
+                Assert.True(Ui.Pump(() => TillTests.Alert(till).Contains("NO stock added")), TillTests.Alert(till));
+                Assert.Equal(4, Convert.ToInt32(Sql("SELECT plu_Stock_Qty FROM products WHERE plu_ref = 101")));
+                Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM stock_log2")));
+            }
+        }
+    }
+}
