@@ -272,7 +272,7 @@ namespace ePos_touch
             this.plu_desc_button_03TextBox.Name = "plu_desc_button_03TextBox";
             this.plu_desc_button_03TextBox.Size = new System.Drawing.Size(0x8a, 0x1a);
             this.plu_desc_button_03TextBox.TabIndex = 4;
-            this.plu_favorite_itemCheckBox.DataBindings.Add(new Binding("CheckState", this.productsBindingSource, "plu_favorite_item", true));
+            this.plu_favorite_itemCheckBox.DataBindings.Add(new Binding("Checked", this.productsBindingSource, "plu_favorite_item", true));
             this.plu_favorite_itemCheckBox.Font = new System.Drawing.Font("Arial", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.plu_favorite_itemCheckBox.Location = new System.Drawing.Point(0x8e, 231);
             this.plu_favorite_itemCheckBox.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);

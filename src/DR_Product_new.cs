@@ -38,6 +38,8 @@ namespace ePos_touch
             // The new row must exist before the text boxes are filled, so the values below land in
             // it rather than in an existing product.
             this.productsBindingSource.AddNew();
+            // Mono's AddNew leaves the position on the first product; the new row is the last.
+            this.productsBindingSource.MoveLast();
             this.plu_refTextBox.Text = Convert.ToString(this.ProdRefSeq);
             this.plu_menusTextBox.Text = Convert.ToString(this.MenuCode);
             this.plu_groupTextBox.Text = "1";
@@ -92,6 +94,9 @@ namespace ePos_touch
         {
             // Validate pushes the last edited text box into the row before EndEdit commits it.
             this.Validate();
+            // Mono's EndEdit, unlike .NET's, does not take the boxes' values into the row (the Load
+            // sets plu ref, menu, group and location in boxes no one leaves), so each one writes it.
+            foreach (Binding binding in this.productsBindingSource.CurrencyManager.Bindings) binding.WriteValue();
             this.productsBindingSource.EndEdit();
             this.tableAdapterManager.UpdateAll(this.access2010dbDataSet);
             // The product number sequence advances only after UpdateAll returns; if the save

@@ -135,5 +135,66 @@ namespace ePos_touch.Tests
                 Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM stock_log2")));
             }
         }
+
+        // Types into a box as a person would: the box has the focus while it changes.
+        static void Type(Form f, string box, string text)
+        {
+            TextBox t = Ui.Find<TextBox>(f, box);
+            t.Focus();
+            t.Text = text;
+        }
+
+        // Touches a button: the focus leaves the box being edited, which commits its value.
+        static void Press(Form f, string button)
+        {
+            Ui.Find<Button>(f, button).Focus();
+            Ui.Click(f, button);
+        }
+
+        static till01 DemoEditMode()
+        {
+            till01 till = TillTests.Start();
+            SeedMenu();
+            Ui.Click(till, "button_Demo");
+            Ui.Click(till, "More_button");
+            Ui.Click(till, "Add // Delete // Edit\rPRODUCTS and MENUS");
+            Assert.Equal("END\r\nEDITING", Ui.Find<Button>(till, "More_button").Text);
+            return till;
+        }
+
+        [Fact]
+        public void J33_InEditModeAManagerAddsAMenuAndAProductWithStockThenEditsBoth()
+        {
+            using (till01 till = DemoEditMode())
+            {
+                Sql("UPDATE System_data SET sd_SeqNo_PLU = 300");
+                Ui.OnDialog<DR_menu_new>(f => { Type(f, "menu_descTextBox", "Drinks"); Press(f, "UpdateClose"); });
+                Ui.Click(till, "NEW MENU in:\rMain Menus");
+                Assert.Equal(1, Convert.ToInt32(Sql("SELECT COUNT(*) FROM menus WHERE menu_desc = 'Drinks' AND menu_parent = 0")));
+                string drinks = Convert.ToString(Sql("SELECT menu_ref FROM menus WHERE menu_desc = 'Drinks'"));
+                Assert.Equal("Drinks", Ui.Find<Button>(till, drinks).Text);
+
+                Ui.Click(till, drinks);
+                Keys(till, "5");
+                Ui.Click(till, "calcQty");
+                Ui.OnDialog<DR_Product_new>(f =>
+                {
+                    Type(f, "plu_desc01TextBox", "Cola");
+                    Type(f, "plu_desc_button_01TextBox", "Cola");
+                    Type(f, "plu_price_totalTextBox", "2.5");
+                    Ui.OnDialog<alter>(a => Ui.Click(a, "YES"));
+                    Press(f, "button1");
+                });
+                Ui.Click(till, "ADD NEW\rProduct to menu:\rDrinks");
+                Assert.True(Ui.Pump(() => TillTests.Alert(till).Contains("5 stock added to: Cola")), TillTests.Alert(till));
+                Assert.Equal("Cola|" + drinks + "|5|2.5", Convert.ToString(Sql("SELECT plu_desc01 || '|' || plu_menus || '|' || plu_Stock_Qty || '|' || plu_price_total FROM products WHERE plu_ref = 300")));
+                Assert.StartsWith("Cola\r", Ui.Find<Button>(till, "300").Text);
+
+                // A product button in edit mode opens DR_product; the new button text shows at once.
+                Ui.OnDialog<DR_product>(f => { Type(f, "plu_desc_button_01TextBox", "Coke"); Press(f, "UpdateClose"); });
+                Ui.Click(till, "300");
+                Assert.StartsWith("Coke\r", Ui.Find<Button>(till, "300").Text);
+            }
+        }
     }
 }
