@@ -770,6 +770,7 @@ namespace ePos_touch {
                 this.columngroup_key.AllowDBNull = false;
                 this.columngroup_key.Unique = true;
                 this.columngroup_desc.MaxLength = 255;
+                this.columngroup_vat_per.DefaultValue = ((double)(0));
             }
             
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {

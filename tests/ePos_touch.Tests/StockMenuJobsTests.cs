@@ -196,5 +196,144 @@ namespace ePos_touch.Tests
                 Assert.StartsWith("Coke\r", Ui.Find<Button>(till, "300").Text);
             }
         }
+
+        [Fact]
+        public void J33_MenuEditAnInactiveProductAndEndEditing()
+        {
+            using (till01 till = DemoEditMode())
+            {
+                Ui.Click(till, "Tables_button");
+                Assert.Contains("Please - End EDITING first", TillTests.Alert(till));
+
+                Ui.Click(till, "turn ON\rMENU\redit");
+                Assert.Contains("MENU editing is now ON !", TillTests.Alert(till));
+                Ui.OnDialog<DR_menus>(f => { Type(f, "menu_descTextBox", "Pantry"); Press(f, "UpdateClose"); });
+                Ui.Click(till, "7");
+                Assert.Equal("Pantry", Sql("SELECT menu_desc FROM menus WHERE menu_ref = 7"));
+                Assert.NotNull(Ui.Find<Button>(till, "Pantry"));
+
+                // Tea made in-active leaves the menu and is listed by "In-active products".
+                Ui.OnDialog<DR_product>(f => { CheckBox c = Ui.Find<CheckBox>(f, "plu_inactiveCheckBox"); c.Focus(); c.Checked = true; Press(f, "UpdateClose"); });
+                Ui.Click(till, "102");
+                Assert.Null(Ui.Find<Button>(till, "102"));
+                Ui.Click(till, "In-active products");
+                Assert.NotNull(Ui.Find<Button>(till, "102"));
+                Assert.Null(Ui.Find<Button>(till, "101"));
+
+                Ui.Click(till, "More_button");
+                Assert.Equal("MORE >>", Ui.Find<Button>(till, "More_button").Text);
+                Assert.Null(Ui.Find<Button>(till, "NEW MENU in:\rMain Menus"));
+                Ui.Click(till, "Tables_button");
+                Assert.NotNull(Ui.Find<Button>(till, "NEW\rTABLE"));
+            }
+        }
+
+        // Drags a product button onto another slot of the product panel and drops it there.
+        static void Drag(till01 till, Control button, Control onto)
+        {
+            Control panel = button.Parent;
+            object wrapper = Activator.CreateInstance(typeof(till01).GetNestedType("MyWrapper", BindingFlags.NonPublic), button);
+            System.Drawing.Point at = panel.PointToScreen(new System.Drawing.Point(onto.Left + 5, onto.Top + 5));
+            var e = new DragEventArgs(new DataObject(wrapper), 0, at.X, at.Y, DragDropEffects.Move, DragDropEffects.Move);
+            typeof(Control).GetMethod("OnDragEnter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(panel, new object[] { e });
+            Assert.Equal(DragDropEffects.Move, e.Effect);
+            typeof(Control).GetMethod("OnDragDrop", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(panel, new object[] { e });
+        }
+
+        static string Order(till01 till)
+        {
+            return string.Join(",", Ui.Find<FlowLayoutPanel>(till, "FlowLayoutPanel2").Controls.Cast<Control>().Take(3).Select(c => c.Name));
+        }
+
+        [Fact]
+        public void J34_ProductButtonsAreDraggedToNewPlacesThenSavedOrCancelled()
+        {
+            using (till01 till = DemoEditMode())
+            {
+                Ui.Click(till, "7");
+                Assert.Equal("Empty,101,102", Order(till));
+
+                Ui.Click(till, "turn ON\rProduct SORT in:\rDry goods");
+                Assert.Contains("Simply DRAG and DROP PRODUCT buttons", TillTests.Alert(till));
+                Drag(till, Ui.Find<Button>(till, "102"), Ui.Find<FlowLayoutPanel>(till, "FlowLayoutPanel2").Controls[0]);
+                Assert.Equal("102,Empty,101", Order(till));
+                Ui.Click(till, "CANCEL\rSORT ORDER");
+                Assert.Contains("Product button locations have been CANCELLED", TillTests.Alert(till));
+                Assert.Equal("Empty,101,102", Order(till));
+
+                Ui.Click(till, "turn ON\rProduct SORT in:\rDry goods");
+                Drag(till, Ui.Find<Button>(till, "102"), Ui.Find<FlowLayoutPanel>(till, "FlowLayoutPanel2").Controls[0]);
+                Ui.Click(till, "**  SAVE  **\rSORT ORDER");
+                Assert.Contains("New Product button locations SAVED", TillTests.Alert(till));
+                Assert.Equal("0,2", Convert.ToString(Sql("SELECT group_concat(plu_Loc_menu) FROM (SELECT plu_Loc_menu FROM products ORDER BY plu_ref DESC)")));
+                Assert.Equal("102,Empty,101", Order(till));
+            }
+        }
+
+        static string[] Rows(Form f, string grid, int column)
+        {
+            return Ui.Find<DataGridView>(f, grid).Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
+        }
+
+        [Fact]
+        public void J35_ProductsAreListedByTheMenuChosen()
+        {
+            using (till01 till = TillTests.Start())
+            {
+                SeedMenu();
+                Sql("INSERT INTO menus VALUES (8, 'Fruit', 0)");
+                Sql("INSERT INTO products (plu_ref, plu_desc01, plu_menus, plu_Loc_menu) VALUES (103, 'Apple', 8, 1)");
+                Ui.Click(till, "button_Demo");
+                Ui.Click(till, "More_button");
+                string[] shown = null;
+                Ui.OnDialog<DRmenu_products>(f =>
+                {
+                    shown = Rows(f, "menusDataGridView", 1).Concat(Rows(f, "productsDataGridView", 1)).ToArray();
+                    Ui.Find<DataGridView>(f, "menusDataGridView").CurrentCell = Ui.Find<DataGridView>(f, "menusDataGridView").Rows[1].Cells[1];
+                    shown = shown.Concat(Rows(f, "productsDataGridView", 1)).ToArray();
+                    Ui.Click(f, "CloseForm");
+                });
+                Ui.Click(till, "LIST\rPRODUCTS\rby MENU");
+                Assert.Contains("Building products....", TillTests.Alert(till));
+                Assert.Equal(new[] { "Dry goods", "Fruit", "Beans", "Tea", "Apple" }, shown);
+            }
+        }
+
+        [Fact]
+        public void J36_AGroupsVatRateIsEditedAndUsedOnTheNextSale()
+        {
+            using (till01 till = TillTests.Start())
+            {
+                SeedMenu();
+                Sql("UPDATE System_data SET sd_SeqNo_groups = 1");
+                Ui.Click(till, "button_Demo");
+                Ui.Click(till, "More_button");
+                string[] shown = null;
+                Ui.OnDialog<DRgroups>(f =>
+                {
+                    shown = Rows(f, "groupsDataGridView", 1);
+                    Type(f, "group_vat_perTextBox", "5");
+                    Press(f, "New");
+                    Type(f, "group_descTextBox", "Drinks");
+                    Press(f, "UpdateClose");
+                });
+                Ui.Click(till, "GROUPS");
+                Assert.Contains("Building groups....", TillTests.Alert(till));
+                Assert.Equal(new[] { "Food" }, shown);
+                Assert.Equal("1 Food 5.0,2 Drinks 0.0", Convert.ToString(Sql("SELECT group_concat(group_key || ' ' || group_desc || ' ' || ifnull(group_vat_per, 0)) FROM groups")));
+
+                Ui.Click(till, "More_button");
+                Ui.OnDialog<DRgroups>(f => { shown = Rows(f, "groupsDataGridView", 2); Ui.Click(f, "CancelClose"); });
+                Ui.Click(till, "GROUPS");
+                Assert.Equal(new[] { "5", "0" }, shown);
+
+                // A takeaway table sells Beans (group 1) at 1.50: the line takes the new 5% rate.
+                Ui.Click(till, "Tables_button");
+                Ui.Click(till, "NEW\rOPEN TABLE");
+                Ui.Click(till, "7");
+                Ui.Click(till, "101");
+                Assert.Equal(5m, Convert.ToDecimal(Sql("SELECT ordl_vat_per FROM order_lines WHERE ordl_prod_id = 101")));
+            }
+        }
     }
 }
