@@ -25,6 +25,8 @@ namespace ePos_touch
 
         private void cancel_Click(object sender, EventArgs e)
         {
+            // Nothing is saved, so no stock entry may follow for an earlier stock-add save.
+            till01.ProdAddStock = 0;
             base.Close();
         }
 

@@ -653,6 +653,7 @@ namespace ePos_touch {
                 this.columnplu_price03_desc.MaxLength = 255;
                 this.columnplu_price04_desc.MaxLength = 255;
                 this.columnplu_price05_desc.MaxLength = 255;
+                this.columnplu_price_total.DefaultValue = ((double)(0));
                 this.columnplu_Stock_Qty.DefaultValue = ((int)(0));
                 this.columnplu_Stock_reorder_level.DefaultValue = ((int)(0));
                 this.columnplu_ShowOptionMenu.DefaultValue = ((bool)(false));

@@ -3,14 +3,39 @@ using System.Data.Common;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
+using DalSemi.OneWire.Adapter;
 using System.Windows.Forms;
 using Xunit;
 
 namespace ePos_touch.Tests
 {
     // J31-J36: stock deliveries and the manager screens for products, menus and groups, in the till.
-    public class StockMenuJobsTests
+    public class StockMenuJobsTests : IDisposable
     {
+        till01 keyTill;
+
+        // A key till's workers poll the bus for good and write the static DKey02, which the next
+        // till's logon reads: the reader is unplugged for them, as a new process would start.
+        public void Dispose()
+        {
+            if (keyTill == null) return;
+            keyTill.adapter = new Unplugged();
+            Thread.Sleep(500);
+            till01.DKey02 = "";
+        }
+
+        class Unplugged : PortAdapter
+        {
+            public override bool BeginExclusive(bool blocking) { return true; }
+            public override void EndExclusive() { }
+            public override void SetSearchAllDevices() { }
+            public override void TargetAllFamilies() { }
+            public override OWSpeed Speed { get; set; }
+            public override bool GetFirstDevice(byte[] address, int offset) { new ManualResetEvent(false).WaitOne(); return false; }
+            public override bool GetNextDevice(byte[] address, int offset) { return false; }
+        }
+
         const string Key = "6F0000011223344C";
         const string ReaderChip = "7A0000000ABCDE81";
 
@@ -44,11 +69,11 @@ namespace ePos_touch.Tests
         }
 
         // A key user with the stock role logs on, opens the menu and presses STOCK ENTRY ON.
-        static till01 StockUserAtMenu()
+        till01 StockUserAtMenu()
         {
             string bus = Ui.Bus(ReaderChip);
             Ui.FreshDatabase();
-            var till = new till01();
+            var till = keyTill = new till01();
             // Earlier tills' key workers keep writing the static DKey02; the empty key of a new process
             // (DKey01 == DKey02 == "") makes the logon loop run, as this does whatever DKey02 holds.
             typeof(till01).GetField("DKey01", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(till, "0000000000000000");
@@ -95,6 +120,13 @@ namespace ePos_touch.Tests
                 Ui.OnDialog<DRstock_delivery>(f =>
                 {
                     Assert.Equal(2, Ui.Find<DataGridView>(f, "stock_log2DataGridView").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+                    Ui.Find<TabControl>(f, "tabControl1").SelectedIndex = 1;
+                    Application.DoEvents();
+                    TabPage log = Ui.Find<TabPage>(f, "DataSet_StockDelLog");
+                    ((TabControl)log.Parent).SelectedTab = log;
+                    Application.DoEvents();
+                    Assert.Equal(2, log.Controls.OfType<DataGridView>().Single().Rows.Count);
+                    Ui.Find<TabControl>(f, "tabControl1").SelectedIndex = 0;
                     CheckBox open = Ui.Find<CheckBox>(f, "stockDel_OpenCheckBox");
                     open.Focus();
                     open.Checked = false;
@@ -194,6 +226,17 @@ namespace ePos_touch.Tests
                 Ui.OnDialog<DR_product>(f => { Type(f, "plu_desc_button_01TextBox", "Coke"); Press(f, "UpdateClose"); });
                 Ui.Click(till, "300");
                 Assert.StartsWith("Coke\r", Ui.Find<Button>(till, "300").Text);
+
+                // CANCEL after that stock-add save adds nothing and asks for no stock; the next
+                // stock-add save asks again (answered NO).
+                Ui.OnDialog<alter>(a => Ui.Click(a, "NO"));
+                Ui.OnDialog<DR_Product_new>(f => Press(f, "cancel"));
+                Ui.Click(till, "ADD NEW\rProduct to menu:\rDrinks");
+                Assert.DoesNotContain("NO stock added", TillTests.Alert(till));
+                Ui.OnDialog<DR_Product_new>(f => { Type(f, "plu_desc_button_01TextBox", "Lemonade"); Press(f, "button1"); });
+                Ui.Click(till, "ADD NEW\rProduct to menu:\rDrinks");
+                Assert.Contains("NO stock added", TillTests.Alert(till));
+                Assert.Equal("5,0", Convert.ToString(Sql("SELECT group_concat(plu_Stock_Qty) FROM products WHERE plu_ref >= 300")));
             }
         }
 
