@@ -3,8 +3,6 @@ using System.Data.Common;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
-using DalSemi.OneWire.Adapter;
 using System.Windows.Forms;
 using Xunit;
 
@@ -15,25 +13,9 @@ namespace ePos_touch.Tests
     {
         till01 keyTill;
 
-        // A key till's workers poll the bus for good and write the static DKey02, which the next
-        // till's logon reads: the reader is unplugged for them, as a new process would start.
         public void Dispose()
         {
-            if (keyTill == null) return;
-            keyTill.adapter = new Unplugged();
-            Thread.Sleep(500);
-            till01.DKey02 = "";
-        }
-
-        class Unplugged : PortAdapter
-        {
-            public override bool BeginExclusive(bool blocking) { return true; }
-            public override void EndExclusive() { }
-            public override void SetSearchAllDevices() { }
-            public override void TargetAllFamilies() { }
-            public override OWSpeed Speed { get; set; }
-            public override bool GetFirstDevice(byte[] address, int offset) { new ManualResetEvent(false).WaitOne(); return false; }
-            public override bool GetNextDevice(byte[] address, int offset) { return false; }
+            if (keyTill != null) TillTests.Park(keyTill);
         }
 
         const string Key = "6F0000011223344C";
@@ -73,11 +55,7 @@ namespace ePos_touch.Tests
         {
             string bus = Ui.Bus(ReaderChip);
             Ui.FreshDatabase();
-            var till = keyTill = new till01();
-            // Earlier tills' key workers keep writing the static DKey02; the empty key of a new process
-            // (DKey01 == DKey02 == "") makes the logon loop run, as this does whatever DKey02 holds.
-            typeof(till01).GetField("DKey01", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(till, "0000000000000000");
-            till.Show();
+            var till = keyTill = TillTests.Start(bus, false);
             SeedMenu();
             Sql("INSERT INTO tm_users (user_id, user_name, user_dallas_key, user_StockDelivery) VALUES (5, 'Sam', ?, 1)", Key);
             File.WriteAllLines(bus, new[] { Key, ReaderChip });
