@@ -297,7 +297,7 @@ namespace ePos_touch
             // 
             // pay_show_customersCheckBox
             // 
-            this.pay_show_customersCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.pay_methodsBindingSource, "pay_show_customers", true));
+            this.pay_show_customersCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.pay_methodsBindingSource, "pay_show_customers", true));
             this.pay_show_customersCheckBox.Location = new System.Drawing.Point(115, 193);
             this.pay_show_customersCheckBox.Name = "pay_show_customersCheckBox";
             this.pay_show_customersCheckBox.Size = new System.Drawing.Size(463, 24);
@@ -383,7 +383,7 @@ namespace ePos_touch
             // 
             // pay_favorite_itemCheckBox
             // 
-            this.pay_favorite_itemCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.pay_methodsBindingSource, "pay_favorite_item", true));
+            this.pay_favorite_itemCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.pay_methodsBindingSource, "pay_favorite_item", true));
             this.pay_favorite_itemCheckBox.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.pay_favorite_itemCheckBox.Location = new System.Drawing.Point(115, 15);
             this.pay_favorite_itemCheckBox.Name = "pay_favorite_itemCheckBox";
@@ -396,7 +396,7 @@ namespace ePos_touch
             // 
             // pay_open_cash_drawerCheckBox
             // 
-            this.pay_open_cash_drawerCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.pay_methodsBindingSource, "pay_open_cash_drawer", true));
+            this.pay_open_cash_drawerCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.pay_methodsBindingSource, "pay_open_cash_drawer", true));
             this.pay_open_cash_drawerCheckBox.Location = new System.Drawing.Point(115, 157);
             this.pay_open_cash_drawerCheckBox.Name = "pay_open_cash_drawerCheckBox";
             this.pay_open_cash_drawerCheckBox.Size = new System.Drawing.Size(161, 24);
@@ -406,7 +406,7 @@ namespace ePos_touch
             // 
             // pay_pay_over_pay_alloweCheckBox
             // 
-            this.pay_pay_over_pay_alloweCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.pay_methodsBindingSource, "pay_pay_over_pay_allowe", true));
+            this.pay_pay_over_pay_alloweCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.pay_methodsBindingSource, "pay_pay_over_pay_allowe", true));
             this.pay_pay_over_pay_alloweCheckBox.Location = new System.Drawing.Point(303, 157);
             this.pay_pay_over_pay_alloweCheckBox.Name = "pay_pay_over_pay_alloweCheckBox";
             this.pay_pay_over_pay_alloweCheckBox.Size = new System.Drawing.Size(251, 24);
@@ -416,7 +416,7 @@ namespace ePos_touch
             // 
             // pay_inactiveCheckBox
             // 
-            this.pay_inactiveCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.pay_methodsBindingSource, "pay_inactive", true));
+            this.pay_inactiveCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.pay_methodsBindingSource, "pay_inactive", true));
             this.pay_inactiveCheckBox.Location = new System.Drawing.Point(115, 117);
             this.pay_inactiveCheckBox.Name = "pay_inactiveCheckBox";
             this.pay_inactiveCheckBox.Size = new System.Drawing.Size(161, 24);
@@ -661,7 +661,7 @@ namespace ePos_touch
             // 
             // pay_Allow_refCheckBox
             // 
-            this.pay_Allow_refCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.pay_methodsBindingSource, "pay_Allow_ref", true));
+            this.pay_Allow_refCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.pay_methodsBindingSource, "pay_Allow_ref", true));
             this.pay_Allow_refCheckBox.Location = new System.Drawing.Point(115, 234);
             this.pay_Allow_refCheckBox.Name = "pay_Allow_refCheckBox";
             this.pay_Allow_refCheckBox.Size = new System.Drawing.Size(358, 24);

@@ -803,7 +803,7 @@ namespace ePos_touch
             // 
             // sd_UseButtonGraphicsCheckBox
             // 
-            this.sd_UseButtonGraphicsCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.system_dataBindingSource, "sd_UseButtonGraphics", true));
+            this.sd_UseButtonGraphicsCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.system_dataBindingSource, "sd_UseButtonGraphics", true));
             this.sd_UseButtonGraphicsCheckBox.Location = new System.Drawing.Point(690, 116);
             this.sd_UseButtonGraphicsCheckBox.Name = "sd_UseButtonGraphicsCheckBox";
             this.sd_UseButtonGraphicsCheckBox.Size = new System.Drawing.Size(147, 24);
@@ -813,7 +813,7 @@ namespace ePos_touch
             // 
             // sd_OScalcCheckBox
             // 
-            this.sd_OScalcCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.system_dataBindingSource, "sd_OScalc", true));
+            this.sd_OScalcCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.system_dataBindingSource, "sd_OScalc", true));
             this.sd_OScalcCheckBox.Location = new System.Drawing.Point(361, 116);
             this.sd_OScalcCheckBox.Name = "sd_OScalcCheckBox";
             this.sd_OScalcCheckBox.Size = new System.Drawing.Size(330, 24);
@@ -940,7 +940,7 @@ namespace ePos_touch
             // 
             // sd_DayEnd_CustomersCheckBox
             // 
-            this.sd_DayEnd_CustomersCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.system_dataBindingSource, "sd_DayEnd_Customers", true));
+            this.sd_DayEnd_CustomersCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.system_dataBindingSource, "sd_DayEnd_Customers", true));
             this.sd_DayEnd_CustomersCheckBox.Location = new System.Drawing.Point(34, 88);
             this.sd_DayEnd_CustomersCheckBox.Name = "sd_DayEnd_CustomersCheckBox";
             this.sd_DayEnd_CustomersCheckBox.Size = new System.Drawing.Size(280, 24);
@@ -950,7 +950,7 @@ namespace ePos_touch
             // 
             // sd_DayEnd_TipsbyUsersCheckBox
             // 
-            this.sd_DayEnd_TipsbyUsersCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.system_dataBindingSource, "sd_DayEnd_TipsbyUsers", true));
+            this.sd_DayEnd_TipsbyUsersCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.system_dataBindingSource, "sd_DayEnd_TipsbyUsers", true));
             this.sd_DayEnd_TipsbyUsersCheckBox.Location = new System.Drawing.Point(34, 175);
             this.sd_DayEnd_TipsbyUsersCheckBox.Name = "sd_DayEnd_TipsbyUsersCheckBox";
             this.sd_DayEnd_TipsbyUsersCheckBox.Size = new System.Drawing.Size(247, 24);
@@ -960,7 +960,7 @@ namespace ePos_touch
             // 
             // sd_DayEnd_VoidsByUserCheckBox
             // 
-            this.sd_DayEnd_VoidsByUserCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.system_dataBindingSource, "sd_DayEnd_VoidsByUser", true));
+            this.sd_DayEnd_VoidsByUserCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.system_dataBindingSource, "sd_DayEnd_VoidsByUser", true));
             this.sd_DayEnd_VoidsByUserCheckBox.Location = new System.Drawing.Point(34, 146);
             this.sd_DayEnd_VoidsByUserCheckBox.Name = "sd_DayEnd_VoidsByUserCheckBox";
             this.sd_DayEnd_VoidsByUserCheckBox.Size = new System.Drawing.Size(247, 24);
@@ -970,7 +970,7 @@ namespace ePos_touch
             // 
             // sd_DayEnd_UserShiftTimesCheckBox
             // 
-            this.sd_DayEnd_UserShiftTimesCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.system_dataBindingSource, "sd_DayEnd_UserShiftTimes", true));
+            this.sd_DayEnd_UserShiftTimesCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.system_dataBindingSource, "sd_DayEnd_UserShiftTimes", true));
             this.sd_DayEnd_UserShiftTimesCheckBox.ForeColor = System.Drawing.Color.DarkCyan;
             this.sd_DayEnd_UserShiftTimesCheckBox.Location = new System.Drawing.Point(34, 204);
             this.sd_DayEnd_UserShiftTimesCheckBox.Name = "sd_DayEnd_UserShiftTimesCheckBox";
@@ -981,7 +981,7 @@ namespace ePos_touch
             // 
             // sd_DayEnd_PaymentsByTillCheckBox
             // 
-            this.sd_DayEnd_PaymentsByTillCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.system_dataBindingSource, "sd_DayEnd_PaymentsByTill", true));
+            this.sd_DayEnd_PaymentsByTillCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.system_dataBindingSource, "sd_DayEnd_PaymentsByTill", true));
             this.sd_DayEnd_PaymentsByTillCheckBox.ForeColor = System.Drawing.Color.DarkCyan;
             this.sd_DayEnd_PaymentsByTillCheckBox.Location = new System.Drawing.Point(34, 59);
             this.sd_DayEnd_PaymentsByTillCheckBox.Name = "sd_DayEnd_PaymentsByTillCheckBox";
@@ -992,7 +992,7 @@ namespace ePos_touch
             // 
             // sd_DayEnd_SalesByUserCheckBox
             // 
-            this.sd_DayEnd_SalesByUserCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.system_dataBindingSource, "sd_DayEnd_SalesByUser", true));
+            this.sd_DayEnd_SalesByUserCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.system_dataBindingSource, "sd_DayEnd_SalesByUser", true));
             this.sd_DayEnd_SalesByUserCheckBox.ForeColor = System.Drawing.Color.DarkCyan;
             this.sd_DayEnd_SalesByUserCheckBox.Location = new System.Drawing.Point(34, 117);
             this.sd_DayEnd_SalesByUserCheckBox.Name = "sd_DayEnd_SalesByUserCheckBox";
@@ -1003,7 +1003,7 @@ namespace ePos_touch
             // 
             // sd_DayEnd_SalesByTillCheckBox
             // 
-            this.sd_DayEnd_SalesByTillCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.system_dataBindingSource, "sd_DayEnd_SalesByTill", true));
+            this.sd_DayEnd_SalesByTillCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.system_dataBindingSource, "sd_DayEnd_SalesByTill", true));
             this.sd_DayEnd_SalesByTillCheckBox.ForeColor = System.Drawing.Color.DarkCyan;
             this.sd_DayEnd_SalesByTillCheckBox.Location = new System.Drawing.Point(34, 30);
             this.sd_DayEnd_SalesByTillCheckBox.Name = "sd_DayEnd_SalesByTillCheckBox";
@@ -1014,7 +1014,7 @@ namespace ePos_touch
             // 
             // st_Demo_modeCheckBox
             // 
-            this.st_Demo_modeCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.system_dataBindingSource, "st_Demo_mode", true));
+            this.st_Demo_modeCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.system_dataBindingSource, "st_Demo_mode", true));
             this.st_Demo_modeCheckBox.ForeColor = System.Drawing.Color.DarkCyan;
             this.st_Demo_modeCheckBox.Location = new System.Drawing.Point(24, 70);
             this.st_Demo_modeCheckBox.Name = "st_Demo_modeCheckBox";

@@ -402,7 +402,7 @@ namespace ePos_touch
             // td_Receipt_58mmCheckBox
             // 
             this.td_Receipt_58mmCheckBox.BackColor = System.Drawing.Color.Transparent;
-            this.td_Receipt_58mmCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.till_dataBindingSource, "td_Receipt_58mm", true));
+            this.td_Receipt_58mmCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.till_dataBindingSource, "td_Receipt_58mm", true));
             this.td_Receipt_58mmCheckBox.Location = new System.Drawing.Point(460, 252);
             this.td_Receipt_58mmCheckBox.Name = "td_Receipt_58mmCheckBox";
             this.td_Receipt_58mmCheckBox.Size = new System.Drawing.Size(98, 24);

@@ -452,7 +452,7 @@ namespace ePos_touch
             // 
             // user_StockDeliveryCheckBox
             // 
-            this.user_StockDeliveryCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.tm_usersBindingSource, "user_StockDelivery", true));
+            this.user_StockDeliveryCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tm_usersBindingSource, "user_StockDelivery", true));
             this.user_StockDeliveryCheckBox.Location = new System.Drawing.Point(107, 247);
             this.user_StockDeliveryCheckBox.Name = "user_StockDeliveryCheckBox";
             this.user_StockDeliveryCheckBox.Size = new System.Drawing.Size(147, 24);
@@ -462,7 +462,7 @@ namespace ePos_touch
             // 
             // user_MoreButtonsCheckBox
             // 
-            this.user_MoreButtonsCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.tm_usersBindingSource, "user_MoreButtons", true));
+            this.user_MoreButtonsCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tm_usersBindingSource, "user_MoreButtons", true));
             this.user_MoreButtonsCheckBox.Location = new System.Drawing.Point(274, 200);
             this.user_MoreButtonsCheckBox.Name = "user_MoreButtonsCheckBox";
             this.user_MoreButtonsCheckBox.Size = new System.Drawing.Size(104, 24);
@@ -472,7 +472,7 @@ namespace ePos_touch
             // 
             // user_SupervisorCheckBox
             // 
-            this.user_SupervisorCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.tm_usersBindingSource, "user_Supervisor", true));
+            this.user_SupervisorCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tm_usersBindingSource, "user_Supervisor", true));
             this.user_SupervisorCheckBox.Location = new System.Drawing.Point(188, 200);
             this.user_SupervisorCheckBox.Name = "user_SupervisorCheckBox";
             this.user_SupervisorCheckBox.Size = new System.Drawing.Size(92, 24);
@@ -482,7 +482,7 @@ namespace ePos_touch
             // 
             // user_ManagerCheckBox
             // 
-            this.user_ManagerCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.tm_usersBindingSource, "user_Manager", true));
+            this.user_ManagerCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tm_usersBindingSource, "user_Manager", true));
             this.user_ManagerCheckBox.Location = new System.Drawing.Point(106, 200);
             this.user_ManagerCheckBox.Name = "user_ManagerCheckBox";
             this.user_ManagerCheckBox.Size = new System.Drawing.Size(80, 24);
@@ -524,7 +524,7 @@ namespace ePos_touch
             // 
             // user_clockOutAUTOCheckBox
             // 
-            this.user_clockOutAUTOCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.tm_usersBindingSource, "user_clockOutAUTO", true));
+            this.user_clockOutAUTOCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tm_usersBindingSource, "user_clockOutAUTO", true));
             this.user_clockOutAUTOCheckBox.Location = new System.Drawing.Point(31, 335);
             this.user_clockOutAUTOCheckBox.Name = "user_clockOutAUTOCheckBox";
             this.user_clockOutAUTOCheckBox.Size = new System.Drawing.Size(155, 24);
@@ -534,7 +534,7 @@ namespace ePos_touch
             // 
             // user_ClockINCheckBox
             // 
-            this.user_ClockINCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.tm_usersBindingSource, "user_ClockIN", true));
+            this.user_ClockINCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tm_usersBindingSource, "user_ClockIN", true));
             this.user_ClockINCheckBox.Enabled = false;
             this.user_ClockINCheckBox.Location = new System.Drawing.Point(107, 99);
             this.user_ClockINCheckBox.Name = "user_ClockINCheckBox";
