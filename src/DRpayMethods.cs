@@ -96,6 +96,8 @@ namespace ePos_touch
                 // Must follow AddNew, because the bound text box writes into whichever row is
                 // current.
                 pay_refTextBox.Text = pay_refTemp;
+                // The read-only box never takes focus, and Mono's EndEdit does not read the boxes back.
+                pay_refTextBox.DataBindings["Text"].WriteValue();
                 pay_desc01TextBox.Focus();
 
         }

@@ -876,6 +876,10 @@ namespace ePos_touch {
                 this.columnpay_open_cash_drawer.DefaultValue = ((bool)(false));
                 this.columnpay_pay_over_pay_allowe.DefaultValue = ((bool)(false));
                 this.columnpay_Allow_ref.DefaultValue = ((bool)(false));
+                // A new method takes the schema's defaults: blank fast values 0 (the pay screen converts them) and group 0
+                // (no group; a blank group box fails validation under Mono, so DRpayMethods could not close).
+                this.columnpay_fast_pay_1.DefaultValue = this.columnpay_fast_pay_2.DefaultValue = this.columnpay_fast_pay_3.DefaultValue = 0d;
+                this.columnpay_group.DefaultValue = 0;
             }
             
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
