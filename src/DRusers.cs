@@ -28,6 +28,9 @@ namespace ePos_touch
                 this.system_dataTableAdapter.Fill(this.access2010dbDataSet.System_data);
                 this.tm_userLogTableAdapter.Fill(this.access2010dbDataSet.tm_userLog);
                 this.tm_usersTableAdapter.Fill(this.access2010dbDataSet.tm_users);
+                // Mono finds the users' log relation only once there is a user, so it is looked up again here.
+                this.tm_userLogBindingSource1.DataMember = "";
+                this.tm_userLogBindingSource1.DataMember = "tm_users_tm_userLog";
                 this.reportViewer1.RefreshReport();
         }
         private void UPDATE_Click(object sender, EventArgs e)
