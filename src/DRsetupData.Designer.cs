@@ -567,7 +567,7 @@ namespace ePos_touch
             // radioButton1
             // 
             this.radioButton1.AutoSize = true;
-            this.radioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.system_dataBindingSource, "receipt_print_always", true));
+            this.radioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.system_dataBindingSource, "receipt_print_always", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.radioButton1.Location = new System.Drawing.Point(7, 20);
             this.radioButton1.Name = "radioButton1";
             this.radioButton1.Size = new System.Drawing.Size(90, 19);
@@ -579,7 +579,7 @@ namespace ePos_touch
             // radioButton2
             // 
             this.radioButton2.AutoSize = true;
-            this.radioButton2.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.system_dataBindingSource, "receipt_print_never", true));
+            this.radioButton2.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.system_dataBindingSource, "receipt_print_never", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.radioButton2.Location = new System.Drawing.Point(112, 20);
             this.radioButton2.Name = "radioButton2";
             this.radioButton2.Size = new System.Drawing.Size(82, 19);
@@ -591,7 +591,7 @@ namespace ePos_touch
             // radioButton3
             // 
             this.radioButton3.AutoSize = true;
-            this.radioButton3.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.system_dataBindingSource, "receipt_print_prompt", true));
+            this.radioButton3.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.system_dataBindingSource, "receipt_print_prompt", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.radioButton3.Location = new System.Drawing.Point(210, 20);
             this.radioButton3.Name = "radioButton3";
             this.radioButton3.Size = new System.Drawing.Size(104, 19);
@@ -795,7 +795,7 @@ namespace ePos_touch
             // 
             // sd_LogoLocationTextBox
             // 
-            this.sd_LogoLocationTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.system_dataBindingSource, "sd_LogoLocation", true));
+            this.sd_LogoLocationTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.system_dataBindingSource, "sd_LogoLocation", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.sd_LogoLocationTextBox.Location = new System.Drawing.Point(433, 146);
             this.sd_LogoLocationTextBox.Name = "sd_LogoLocationTextBox";
             this.sd_LogoLocationTextBox.Size = new System.Drawing.Size(340, 22);
