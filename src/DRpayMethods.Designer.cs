@@ -335,7 +335,7 @@ namespace ePos_touch
             // 
             // pay_groupTextBox
             // 
-            this.pay_groupTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.pay_methodsBindingSource, "pay_group", true));
+            this.pay_groupTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.pay_methodsBindingSource, "pay_group", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.pay_groupTextBox.Enabled = false;
             this.pay_groupTextBox.Location = new System.Drawing.Point(504, 117);
             this.pay_groupTextBox.Name = "pay_groupTextBox";
