@@ -249,7 +249,7 @@ namespace ePos_touch
             // 
             // dataGridViewTextBoxColumn1
             // 
-            this.dataGridViewTextBoxColumn1.DataPropertyName = "ID";
+            this.dataGridViewTextBoxColumn1.DataPropertyName = "user_id";
             this.dataGridViewTextBoxColumn1.HeaderText = "ID";
             this.dataGridViewTextBoxColumn1.Name = "dataGridViewTextBoxColumn1";
             this.dataGridViewTextBoxColumn1.ReadOnly = true;
@@ -281,7 +281,7 @@ namespace ePos_touch
             // 
             // dataGridViewTextBoxColumn11
             // 
-            this.dataGridViewTextBoxColumn11.DataPropertyName = "user_till_manager_screen";
+            this.dataGridViewTextBoxColumn11.DataPropertyName = "user_Manager";
             this.dataGridViewTextBoxColumn11.HeaderText = "Ma";
             this.dataGridViewTextBoxColumn11.Name = "dataGridViewTextBoxColumn11";
             this.dataGridViewTextBoxColumn11.ReadOnly = true;
@@ -289,7 +289,7 @@ namespace ePos_touch
             // 
             // dataGridViewTextBoxColumn13
             // 
-            this.dataGridViewTextBoxColumn13.DataPropertyName = "user_more_buttons";
+            this.dataGridViewTextBoxColumn13.DataPropertyName = "user_MoreButtons";
             this.dataGridViewTextBoxColumn13.HeaderText = "Mo";
             this.dataGridViewTextBoxColumn13.Name = "dataGridViewTextBoxColumn13";
             this.dataGridViewTextBoxColumn13.ReadOnly = true;
@@ -297,7 +297,7 @@ namespace ePos_touch
             // 
             // dataGridViewTextBoxColumn14
             // 
-            this.dataGridViewTextBoxColumn14.DataPropertyName = "user_stock_delivery";
+            this.dataGridViewTextBoxColumn14.DataPropertyName = "user_StockDelivery";
             this.dataGridViewTextBoxColumn14.HeaderText = "Stk";
             this.dataGridViewTextBoxColumn14.Name = "dataGridViewTextBoxColumn14";
             this.dataGridViewTextBoxColumn14.ReadOnly = true;

@@ -31,6 +31,7 @@ namespace ePos_touch.Tests
                 try { use(f); } catch (Exception e) { failed = e; }
                 done = true;
                 if (f.Visible) f.Close();
+                if (f.Visible) { failed = failed ?? new Exception("it would not close"); f.FormClosing += (a, b) => b.Cancel = false; f.Close(); }
             });
             Ui.Click(till, "More_button");
             Ui.Click(till, button);
@@ -55,18 +56,27 @@ namespace ePos_touch.Tests
             t.Text = text;
         }
 
+        // A touch on a check box toggles it and raises its Click.
         static void Tick(Form f, string box, bool on)
         {
             CheckBox c = Show<CheckBox>(f, box);
             c.Focus();
-            c.Checked = on;
+            if (c.Checked != on)
+                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
+            Assert.Equal(on, c.Checked);
+        }
+
+        static void Choose(Form f, string name)
+        {
+            RadioButton r = Show<RadioButton>(f, name);
+            r.Focus();
+            r.PerformClick();
         }
 
         // Focus moves to the button, ending the edit in the box, before it is pressed.
         static void Press(Form f, string button)
         {
-            Button b = Ui.Find<Button>(f, button);
-            Assert.True(b != null, "no button " + button);
+            Button b = Show<Button>(f, button);
             b.Focus();
             Application.DoEvents();
             b.PerformClick();
@@ -124,6 +134,43 @@ namespace ePos_touch.Tests
                     Assert.Equal("1", Ui.Find<TextBox>(f, "pay_refTextBox").Text);
                     Press(f, "CANCEL\r\n&& CLOSE");
                 });
+            }
+        }
+
+        [Fact]
+        public void J37_APromotionForAGroupShowsAsAPromotionAndClearGroupMakesItForAllGroups()
+        {
+            using (till01 till = Till())
+            {
+                var groups = new access2010dbDataSet().groups;
+                groups.Rows.Add(2, "Drinks");
+                groups.Rows.Add(3, "Food");
+                new groupsTableAdapter().Update(groups);
+                Open<DRpayMethods>(till, PayMethods, f =>
+                {
+                    Press(f, "create\r\nNEW pay method");
+                    Type(f, "pay_desc01TextBox", "Lunch deal");
+                    Type(f, "pay_fast_pay_1TextBox", "10");
+                    Tick(f, "pay_favorite_itemCheckBox", true);
+                    ComboBox group = Show<ComboBox>(f, "groupsComboBox");
+                    group.Focus();
+                    group.SelectedIndex = group.FindStringExact("Food");
+                    Press(f, "UPDATE and CLOSE");
+                });
+                Ui.Click(till, "Pay_button");
+                Assert.NotNull(Ui.Find<Button>(till, "PROMOTIONS"));
+                Assert.NotNull(Ui.Find<Button>(till, "PROMOTION\r10% OFF\rLunch deal"));
+                Assert.Null(Ui.Find<Button>(till, "PAY BALANCE\rLunch deal"));
+                var methods = new pay_methodsTableAdapter();
+                Assert.Equal(3, Convert.ToInt32(methods.PayMethod_PromoGroup(0)));
+
+                Open<DRpayMethods>(till, PayMethods, f =>
+                {
+                    Assert.Equal("Food", Show<ComboBox>(f, "groupsComboBox").Text);
+                    Press(f, "Clear\r\nGROUP");
+                    Press(f, "UPDATE and CLOSE");
+                });
+                Assert.Equal(0, Convert.ToInt32(methods.PayMethod_PromoGroup(0)));
             }
         }
 
@@ -231,6 +278,9 @@ namespace ePos_touch.Tests
                 Open<DRusers>(till, Users, f =>
                 {
                     Assert.Equal("Ann", Ui.Find<TextBox>(f, "user_nameTextBox").Text);
+                    // The list shows each user's ID and rights: Ma, Mo, Stk.
+                    Assert.Equal("3", Column(f, "tm_usersDataGridView", 0).Single());
+                    Assert.Equal(new[] { "False", "False", "True" }, new[] { 4, 5, 6 }.Select(i => Column(f, "tm_usersDataGridView", i).Single()));
                     Assert.True(Ui.Find<CheckBox>(f, "user_StockDeliveryCheckBox").Checked);
                     Assert.True(Ui.Find<CheckBox>(f, "user_ClockINCheckBox").Checked);
                     Press(f, "CANCEL\r\n&& CLOSE");
@@ -280,9 +330,8 @@ namespace ePos_touch.Tests
                     Tick(f, "sd_OScalcCheckBox", true);
                     Tick(f, "sd_UseButtonGraphicsCheckBox", true);
                     Tick(f, "sd_DayEnd_SalesByTillCheckBox", true);
-                    RadioButton never = Show<RadioButton>(f, "radioButton2");
-                    never.Focus();
-                    never.PerformClick();
+                    Choose(f, "radioButton2");
+                    Press(f, "LogoURLset");
                     Press(f, "UPDATE and CLOSE");
                 });
                 Assert.NotNull(Ui.Find<Button>(till, "Tables_button").BackgroundImage);
@@ -298,8 +347,14 @@ namespace ePos_touch.Tests
                     Assert.True(Ui.Find<CheckBox>(f, "sd_DayEnd_SalesByTillCheckBox").Checked, "sd_DayEnd_SalesByTillCheckBox");
                     Assert.True(Ui.Find<RadioButton>(f, "radioButton2").Checked, "radioButton2");
                     Assert.False(Ui.Find<RadioButton>(f, "radioButton1").Checked);
-                    Press(f, "CANCEL");
+                    Assert.EndsWith("logo.jpg", Ui.Find<TextBox>(f, "sd_LogoLocationTextBox").Text);
+                    Choose(f, "radioButton3");
+                    Press(f, "UPDATE and CLOSE");
                 });
+                // What the till reads when a bill is paid: prompt to print, no longer never.
+                var system = new System_dataTableAdapter();
+                Assert.False(Convert.ToBoolean(system.Sys_PrintNever()));
+                Assert.True(Convert.ToBoolean(system.Sys_PrintAsk()));
             }
         }
 
