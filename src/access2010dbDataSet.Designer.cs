@@ -653,6 +653,11 @@ namespace ePos_touch {
                 this.columnplu_price03_desc.MaxLength = 255;
                 this.columnplu_price04_desc.MaxLength = 255;
                 this.columnplu_price05_desc.MaxLength = 255;
+                this.columnplu_price_total.DefaultValue = ((double)(0));
+                this.columnplu_Sales_Qty.DefaultValue = ((int)(0));
+                this.columnplu_Stock_Qty.DefaultValue = ((int)(0));
+                this.columnplu_Stock_reorder_level.DefaultValue = ((int)(0));
+                this.columnplu_Loc_fav.DefaultValue = ((int)(0));
                 this.columnplu_ShowOptionMenu.DefaultValue = ((bool)(false));
             }
             
@@ -768,6 +773,7 @@ namespace ePos_touch {
                 this.columngroup_key.AllowDBNull = false;
                 this.columngroup_key.Unique = true;
                 this.columngroup_desc.MaxLength = 255;
+                this.columngroup_vat_per.DefaultValue = ((double)(0));
             }
             
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
