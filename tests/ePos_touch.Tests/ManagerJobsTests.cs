@@ -28,6 +28,7 @@ namespace ePos_touch.Tests
             Exception failed = null;
             Ui.OnDialog<T>(f =>
             {
+                Application.DoEvents();
                 try { use(f); } catch (Exception e) { failed = e; }
                 done = true;
                 if (f.Visible) f.Close();
@@ -233,10 +234,19 @@ namespace ePos_touch.Tests
                     typeof(DataGridView).GetMethod("OnCellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                         .Invoke(Ui.Find<DataGridView>(c, "contactsDataGridView"), new object[] { new DataGridViewCellEventArgs(1, 0) });
                 });
-                Ui.Click(till, "PAY BALANCE\rAccount");
-                Assert.Equal(new[] { "Ann Lee" }, offered);
-                Assert.Equal("Ann Lee", till01.SelectedCustName);
-                Assert.Equal("555 0101", till01.SelectedCustPhone);
+                try
+                {
+                    Ui.Click(till, "PAY BALANCE\rAccount");
+                    Assert.Equal(new[] { "Ann Lee" }, offered);
+                    Assert.Equal("Ann Lee", till01.SelectedCustName);
+                    Assert.Equal("555 0101", till01.SelectedCustPhone);
+                }
+                finally
+                {
+                    // Only a completed payment clears the picked account; later tests start without one.
+                    till01.SelectedCust = 0;
+                    till01.SelectedCustName = till01.SelectedCustPhone = "";
+                }
             }
         }
 
@@ -246,7 +256,8 @@ namespace ePos_touch.Tests
         public void J39_TheNameAndRightsSetHereAreUsedAtTheNextLogonAndTheShiftReportTakesThePeriod()
         {
             string bus = Ui.Bus(ReaderChip);
-            using (till01 till = Till(bus))
+            till01 till = Till(bus);
+            try
             {
                 var users = new tm_usersTableAdapter();
                 users.User_NewDallasKey(3, Key);
@@ -257,7 +268,7 @@ namespace ePos_touch.Tests
 
                 Open<DRusers>(till, Users, f =>
                 {
-                    Assert.Equal(new[] { Key }, new[] { Ui.Find<TextBox>(f, "user_dallas_keyTextBox").Text });
+                    Assert.Equal(Key, Ui.Find<TextBox>(f, "user_dallas_keyTextBox").Text);
                     Assert.True(Ui.Find<CheckBox>(f, "user_ClockINCheckBox").Checked);
                     Assert.Equal(2, Column(f, "tm_userLogDataGridView", 0).Length);
 
@@ -288,6 +299,11 @@ namespace ePos_touch.Tests
                 File.WriteAllLines(bus, new string[0]);
                 Assert.True(Ui.Pump(() => Ui.StatusText(till) == "User logged OUT"));
             }
+            finally
+            {
+                TillTests.Park(till);
+                till01.UserID = 0; // logging off leaves it set; later tests start with no user
+            }
         }
 
         [Fact]
@@ -317,7 +333,7 @@ namespace ePos_touch.Tests
         }
 
         [Fact]
-        public void J40_SetupDataIsKeptAndTheTillUsesGratuityCalculatorAndButtonGraphics()
+        public void J40_SetupDataIsKeptAndTheTillUsesGratuityButtonGraphicsAndPrintChoice()
         {
             using (till01 till = Till())
             {
