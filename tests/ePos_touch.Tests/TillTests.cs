@@ -33,7 +33,8 @@ namespace ePos_touch.Tests
         internal static void Park(till01 till)
         {
             if (till.adapter != null) till.adapter = new Parked();
-            Thread.Sleep(300);
+            // A worker's last report may still be queued: it runs here, not in a later test.
+            Ui.Pump(() => false, 1);
             till01.DKey02 = "";
             till.Dispose();
         }

@@ -94,9 +94,18 @@ namespace ePos_touch.Tests
             return string.Join(" ", All(root).OfType<StatusStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).Select(i => i.Text));
         }
 
+        // The key workers report to the thread that started them, as in the program's Main, not
+        // to the test framework's context.
+        static void OnUiThread()
+        {
+            if (!(System.Threading.SynchronizationContext.Current is WindowsFormsSynchronizationContext))
+                System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+        }
+
         // Points |DataDirectory| at a new empty folder, so the schema scripts create a fresh database.
         public static string FreshDatabase()
         {
+            OnUiThread();
             string dir = Path.Combine(Path.GetTempPath(), "ePos-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             foreach (string sql in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.sql"))
@@ -110,6 +119,7 @@ namespace ePos_touch.Tests
         {
             string file = Path.Combine(Path.GetTempPath(), "bus-" + Guid.NewGuid().ToString("N") + ".txt");
             File.WriteAllLines(file, ids);
+            OnUiThread();
             Environment.SetEnvironmentVariable("ONEWIRE_BUS", file);
             return file;
         }
