@@ -71,13 +71,8 @@ namespace ePos_touch.Tests
             Ui.Click(till, "NEW\rTABLE");
         }
 
-        // Digits and Qty on the till's own keypad.
-        static void Keys(till01 till, string digits)
-        {
-            foreach (char c in digits) Ui.Click(till, c == '0' ? "calc0" : "calc0" + c);
-        }
 
-        static void Qty(till01 till, string n) { Keys(till, n); Ui.Click(till, "calcQty"); }
+        static void Qty(till01 till, string n) { TillTests.Keys(till, n); Ui.Click(till, "calcQty"); }
 
         static void Answer(bool yes) { Ui.OnDialog<alter>(f => Ui.Click(f, yes ? "YES" : "NO")); }
 
@@ -322,12 +317,12 @@ namespace ePos_touch.Tests
             using (till01 till = Demo())
             {
                 Ui.Click(till, "Menus_button");
-                Keys(till, "7");
+                TillTests.Keys(till, "7");
                 Ui.Click(till, "FIND\rProduct");
                 Assert.Equal(new[] { "Red wine\r\r\r" + Money(12m) }, Buttons(till, "FlowLayoutPanel2"));
                 Assert.Equal("0.00", Ui.Find<Label>(till, "calcValue").Text);
 
-                Keys(till, "9");
+                TillTests.Keys(till, "9");
                 Ui.Click(till, "FIND\rProduct");
                 Assert.Empty(Buttons(till, "FlowLayoutPanel2"));
                 Assert.Equal(new[] { "FIND\rProduct" }, Buttons(till, "flowLayoutPanelMenus"));
@@ -359,7 +354,7 @@ namespace ePos_touch.Tests
                 Ui.Click(till, "102");
                 Assert.Equal("Please enter a value first for this product!", Alert(till));
                 Assert.Single(OrderLines(1));
-                Keys(till, "350");
+                TillTests.Keys(till, "350");
                 Ui.Click(till, "102");
                 Assert.Equal(new[] { "3 Tea 7.20", "1 Soup 3.50" }, Lines(till));
                 Assert.Equal(0m, OrderLines(1)[1]["ordl_vat_value"]);

@@ -45,10 +45,6 @@ namespace ePos_touch.Tests
             Sql("INSERT INTO products (plu_ref, plu_desc01, plu_desc_button_01, plu_desc_button_02, plu_desc_button_03, plu_group, plu_menus, plu_price_total, plu_Loc_menu) VALUES (102, 'Tea', 'Tea', '', '', 1, 7, 2, 2)");
         }
 
-        static void Keys(till01 till, string digits)
-        {
-            foreach (char c in digits) Ui.Click(till, c == '0' ? "calc0" : "calc0" + c);
-        }
 
         // A key user with the stock role logs on, opens the menu and presses STOCK ENTRY ON.
         till01 StockUserAtMenu()
@@ -69,9 +65,9 @@ namespace ePos_touch.Tests
         static void EnterStock(till01 till, string qty, string cost, string plu)
         {
             Ui.Click(till, "STOCK\rENTRY ON");
-            Keys(till, qty);
+            TillTests.Keys(till, qty);
             Ui.Click(till, "calcQty");
-            Keys(till, cost);
+            TillTests.Keys(till, cost);
             Ui.OnDialog<alter>(f => Ui.Click(f, "YES"));
             Ui.Click(till, plu);
         }
@@ -132,7 +128,7 @@ namespace ePos_touch.Tests
                 Ui.Click(till, "102");
                 Assert.Contains("This is NOT a stockable product", TillTests.Alert(till));
 
-                Keys(till, "0");
+                TillTests.Keys(till, "0");
                 Ui.Click(till, "calcQty");
                 Ui.Click(till, "101");
                 Assert.Contains("Quantity must be more that 0 (zero) !", TillTests.Alert(till));
@@ -185,7 +181,7 @@ namespace ePos_touch.Tests
                 Assert.Equal("Drinks", Ui.Find<Button>(till, drinks).Text);
 
                 Ui.Click(till, drinks);
-                Keys(till, "5");
+                TillTests.Keys(till, "5");
                 Ui.Click(till, "calcQty");
                 Ui.OnDialog<DR_Product_new>(f =>
                 {

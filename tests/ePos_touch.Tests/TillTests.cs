@@ -50,6 +50,12 @@ namespace ePos_touch.Tests
             public override bool GetNextDevice(byte[] address, int offset) { return false; }
         }
 
+        // Digits on the till's own keypad.
+        internal static void Keys(till01 till, string digits)
+        {
+            foreach (char c in digits) Ui.Click(till, c == '0' ? "calc0" : "calc0" + c);
+        }
+
         internal static string Alert(Control till)
         {
             return Ui.Find<Label>(till, "AlertMessage").Text;
