@@ -305,9 +305,7 @@ namespace ePos_touch
                             }
                         
                      
-                            // TimeSpan.Minutes is only the minutes part, 0 to 59. A shift of 2 h
-                            // 15 min gives 15 here.
-                            int mins1 = diff1.Minutes;
+                            int mins1 = (int)diff1.TotalMinutes;
 
                             // Writes one user log row per user. Cell 0 is the user code, cell 7
                             // the Dallas key and cell 2 the name. DayEndNo ties the row to the

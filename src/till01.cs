@@ -433,9 +433,9 @@ namespace ePos_touch
                 // shift record.
                 var clockIN = Convert.ToDateTime(tm_usersTableAdapter.User_ClockINdate(UserID));       // all on one same day!!
                 var dtTime = System.DateTime.Now - clockIN;
-                var mins = dtTime.Minutes;
+                var mins = (int)dtTime.TotalMinutes;
 
-                tm_userLogTableAdapter.userlog_clockOUTwithIN(UserID, DKey01, clockIN, clockIN, UserName, mins, DayEndNo);
+                tm_userLogTableAdapter.userlog_clockOUTwithIN(UserID, UserDKey, clockIN, clockIN, UserName, mins, DayEndNo);
 
                 tm_usersTableAdapter.userClockout(UserID);
 

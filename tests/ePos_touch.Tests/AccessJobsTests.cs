@@ -128,6 +128,11 @@ namespace ePos_touch.Tests
             Run(bus, s => s["sd_SeqNo_DayEnd"] = 4, till =>
             {
                 Status(till, "DEMO MODE! User START OF SHIFT :Ann  (ID:5)");
+                var users = new tm_usersTableAdapter();
+                var ds = new access2010dbDataSet();
+                users.Fill(ds.tm_users);
+                ds.tm_users.Rows[0]["user_ClockINdate"] = DateTime.Now.AddMinutes(-125);
+                users.Update(ds.tm_users.Select());
                 Ui.Click(till, "ClockInOut");
                 Assert.Equal("ALERT!\rYou will be clocked out when you remove your Dallas Key", TillTests.Alert(till));
                 Assert.Equal("CANCEL\rCLOCK OUT", Ui.Find<Button>(till, "ClockInOut").Text);
@@ -150,6 +155,8 @@ namespace ePos_touch.Tests
                 Assert.Equal(5, shift["userlog_userId"]);
                 Assert.Equal("Ann", shift["userlog_user_name"]);
                 Assert.Equal(4, shift["userlog_DayEndNo"]);
+                Assert.Equal(125, shift["userlog_minutes"]);
+                Assert.Equal(Key, shift["userlog_DKey"]);
                 Assert.Equal("CLOCK OUT", Ui.Find<Button>(till, "ClockInOut").Text);
                 Assert.False(NavBars(till));
             });

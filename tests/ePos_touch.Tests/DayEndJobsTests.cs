@@ -109,11 +109,12 @@ namespace ePos_touch.Tests
                 var users = new tm_usersTableAdapter();
                 var ds = new access2010dbDataSet();
                 users.User_NewDallasKey(7, "KEY7");
-                users.Fill(ds.tm_users);
-                ds.tm_users.Rows[0]["user_name"] = "Ann";
-                users.Update(new[] { ds.tm_users.Rows[0] });
                 users.userClockIN(7);
                 users.users_DallasKeyLastUsed(7);
+                users.Fill(ds.tm_users);
+                ds.tm_users.Rows[0]["user_name"] = "Ann";
+                ds.tm_users.Rows[0]["user_ClockINdate"] = ((DateTime)ds.tm_users.Rows[0]["user_ClockOutdate"]).AddMinutes(-135);
+                users.Update(new[] { ds.tm_users.Rows[0] });
                 Order(1, 5, closed: true);
                 Line(1, "Soup", 4.5m);
                 Line(1, "Cash", -4.5m, 9);
@@ -126,7 +127,7 @@ namespace ePos_touch.Tests
                 Assert.Equal(2, shown["DataSet_OrdLines"].Count);
                 new tm_userLogTableAdapter().Fill(ds.tm_userLog);
                 Assert.Equal(7, One(ds.tm_userLog, "userlog_userId"));
-                Assert.Equal("Ann KEY7 True", string.Join(" ", new[] { "userlog_user_name", "userlog_DKey", "userlog_ClockOut_Auto" }.Select(c => ds.tm_userLog.Rows[0][c])));
+                Assert.Equal("Ann KEY7 True 135", string.Join(" ", new[] { "userlog_user_name", "userlog_DKey", "userlog_ClockOut_Auto", "userlog_minutes" }.Select(c => ds.tm_userLog.Rows[0][c])));
                 Assert.Equal(0, Convert.ToInt32(users.users_ClockedINcount()));
                 Orders.Fill(ds.orders);
                 Assert.Empty(ds.orders.Rows);
