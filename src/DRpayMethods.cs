@@ -93,6 +93,8 @@ namespace ePos_touch
                 this.system_dataTableAdapter.Sys_PayMethodPlus1();
 
                 this.pay_methodsBindingSource.AddNew();
+                // Mono's AddNew leaves the position where it was; the new row is the last.
+                this.pay_methodsBindingSource.MoveLast();
                 // Must follow AddNew, because the bound text box writes into whichever row is
                 // current.
                 pay_refTextBox.Text = pay_refTemp;

@@ -113,6 +113,8 @@ namespace ePos_touch.Tests
                 Open<DRpayMethods>(till, PayMethods, f =>
                 {
                     Press(f, "create\r\nNEW pay method");
+                    Type(f, "pay_desc01TextBox", "Cash");
+                    Press(f, "create\r\nNEW pay method");
                     Type(f, "pay_desc01TextBox", "Card");
                     Type(f, "pay_fast_pay_1TextBox", "20");
                     Press(f, "UPDATE and CLOSE");
@@ -120,19 +122,19 @@ namespace ePos_touch.Tests
                 Assert.EndsWith("Building Pay methods....", TillTests.Alert(till));
 
                 Ui.Click(till, "Pay_button");
+                Assert.NotNull(Ui.Find<Button>(till, "PAY BALANCE\rCash"));
                 Assert.NotNull(Ui.Find<Button>(till, "PAY BALANCE\rCard"));
                 Assert.NotNull(Ui.Find<Button>(till, "PART PAY\rCard"));
                 Assert.Single(Ui.All(till).OfType<Button>().Where(b => b.Text.StartsWith("FAST PAY\rCard\r")));
 
                 Open<DRpayMethods>(till, PayMethods, f =>
                 {
-                    Assert.Equal(new[] { "Card" }, Column(f, "pay_methodsDataGridView", 1));
-                    Assert.Equal("0", Ui.Find<TextBox>(f, "pay_refTextBox").Text);
-                    Assert.Equal("20", Ui.Find<TextBox>(f, "pay_fast_pay_1TextBox").Text);
-                    Assert.Equal(1, ReportRows(f, "DataSet_pay_methods"));
+                    Assert.Equal(new[] { "Cash", "Card" }, Column(f, "pay_methodsDataGridView", 1));
+                    Assert.Equal(new[] { "0", "1" }, Column(f, "pay_methodsDataGridView", 0));
+                    Assert.Equal(2, ReportRows(f, "DataSet_pay_methods"));
                     // The next new method takes the next number of the sequence.
                     Press(f, "create\r\nNEW pay method");
-                    Assert.Equal("1", Ui.Find<TextBox>(f, "pay_refTextBox").Text);
+                    Assert.Equal("2", Ui.Find<TextBox>(f, "pay_refTextBox").Text);
                     Press(f, "CANCEL\r\n&& CLOSE");
                 });
             }
