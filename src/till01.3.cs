@@ -356,6 +356,7 @@ namespace ePos_touch
             // Customer requirement - to display product from the written "wine list"
             // This function requests a BIN NO and returns a filtered products list
 
+            CalcCancel = 0;
             if (HideOnScreenCalc == true)
             {
                 Form calcForm = new calculator("Please enter the bin no of the wine to find", 1, 0);

@@ -279,6 +279,7 @@ namespace ePos_touch
                     // adding items.
                     if (Convert.ToInt32(dataGridView_orders.Rows[0].Cells[11].Value) == 0)
                     {
+                        CalcCancel = 0;
                         if (HideOnScreenCalc)
                         {
                             calculator quantft = new calculator("Please enter the quantity", 1, 1);
@@ -430,6 +431,7 @@ namespace ePos_touch
 
         private void StockEntryScreen()
         {
+            CalcCancel = 0;
             if (HideOnScreenCalc)
             {
                 calculator quantstk = new calculator("Please enter the stock delivery quantity", 1, 1);

@@ -125,6 +125,7 @@ namespace ePos_touch
         }
         private void btn_Click_PartPay(object sender, EventArgs e)
         {
+            CalcCancel = 0;
             if (!HideOnScreenCalc)
             {
                 calculator calc = new calculator("Please enter the amount to pay", 0, 0);
@@ -172,6 +173,7 @@ namespace ePos_touch
         }
         private void btn_Click_Discount(object sender, EventArgs e)
         {
+            CalcCancel = 0;
             if (!HideOnScreenCalc)
             {
                 calculator calc = new calculator("Please enter the promotion or discount percent %", 0, 0);
@@ -205,6 +207,7 @@ namespace ePos_touch
         private void btn_Click_TIPamount(object sender, EventArgs e)
         {
 
+            CalcCancel = 0;
             if (!HideOnScreenCalc)
             {
                 calculator calc = new calculator("Please enter the Gratuity amount", 0, 0);
@@ -374,6 +377,7 @@ namespace ePos_touch
         }
         private void Button_table_new(object sender, EventArgs e)
         {
+            CalcCancel = 0;
             if (!HideOnScreenCalc)
             {
                 calculator calc = new calculator("Please enter the new table number", 1, 0);
@@ -459,6 +463,7 @@ namespace ePos_touch
         }
         private void table_change_no()
         {
+            CalcCancel = 0;
             if (!HideOnScreenCalc)
             {
                 calculator calc = new calculator("Please enter the new table number", 1, 0);
@@ -511,6 +516,7 @@ namespace ePos_touch
 
         private void covers_change_no()
         {
+            CalcCancel = 0;
             if (!HideOnScreenCalc)
             {
                 calculator calc = new calculator("Please enter the new covers", 1, 1);

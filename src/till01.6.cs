@@ -511,6 +511,7 @@ private void EndOfDayReport  ()
             screenCalcValue = screenCalcValue * 100;
             CalcFormValue = Convert.ToInt32 (screenCalcValue);
        
+            CalcCancel = 0;
             if (HideOnScreenCalc)  // calculator mode - do add and return
             {
                 calculator actionForm1 = new calculator("Please enter the promotion or discount percent %",1);

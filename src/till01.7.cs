@@ -132,7 +132,7 @@ namespace ePos_touch
 
             ButtonGraphics = Convert.ToBoolean(system_dataTableAdapter.Sys_UseButtonGraphics());
             // Display the on screen calc??
-            if (HideOnScreenCalc == false) { splitContainer_calc.Panel2Collapsed = true; } else { splitContainer_calc.Panel2Collapsed = false; }
+            if (HideOnScreenCalc == true) { splitContainer_calc.Panel2Collapsed = true; } else { splitContainer_calc.Panel2Collapsed = false; }
 
             if (ButtonGraphics == true)
             {

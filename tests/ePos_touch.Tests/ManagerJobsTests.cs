@@ -353,6 +353,7 @@ namespace ePos_touch.Tests
                     Press(f, "UPDATE and CLOSE");
                 });
                 Assert.NotNull(Ui.Find<Button>(till, "Tables_button").BackgroundImage);
+                Assert.True(Ui.Find<SplitContainer>(till, "splitContainer_calc").Panel2Collapsed);
                 Ui.Click(till, "Pay_button");
                 Assert.NotNull(Ui.Find<Button>(till, "ADD 10% GRATUITY"));
 

@@ -340,6 +340,9 @@ namespace ePos_touch.Tests
                 Assert.Empty(OrderLines(0));
 
                 NewTable(till, "12");
+                // A cancelled covers pop-up stops only the covers change.
+                Ui.OnDialog<calculator>(f => Ui.Click(f, "cancel"));
+                Tap(till, "ord_coversLabel");
                 Qty(till, "3");
                 Ui.Click(till, "101");
                 Assert.Equal(new[] { "3 Tea 7.20" }, Lines(till));
