@@ -39,6 +39,18 @@ namespace ePos_touch
         {
         
         }
+
+        // Under Mono a bound box keeps its text when its list empties (.NET shows the empty value),
+        // so the order panel would keep a paid order and OrdTotalDisp would read its number back.
+        private void ordersBindingSource1_PositionChanged(object sender, EventArgs e)
+        {
+            if (ordersBindingSource1.Count == 0)
+            {
+                ord_keyTextBox.Text = "";
+                ord_table_noTextBox.Text = "";
+                ord_coversTextBox.Text = "";
+            }
+        }
         
         void dataGridView_OrdLines_CellContentClick(object sender, System.Windows.Forms.MouseEventArgs e)
         {

@@ -100,6 +100,9 @@ namespace ePos_touch.Tests
                 Assert.Equal("ALERT!\rGive customer CHANGE of " + C(20), TillTests.Alert(till));
                 Assert.Equal(new[] { 3, 1, 1 }, bill);
                 Assert.NotNull(Ui.Find<Button>(till, "NEW\rTABLE"));
+                // The order panel shows no order once it is paid.
+                Assert.Equal(0, Ui.Find<DataGridView>(till, "dataGridView_OrdLines").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+                Assert.Equal(new[] { "", "", "" }, new[] { "ord_table_noTextBox", "ord_coversTextBox", "ord_keyTextBox" }.Select(b => Ui.Find<TextBox>(till, b).Text));
 
                 // The paid table, picked from the day's closed tables, takes no more payments.
                 Ui.Click(till, "More_button");
