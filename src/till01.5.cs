@@ -512,6 +512,7 @@ namespace ePos_touch
                     }
                 }
             }
+            calcClearScn();
         }
 
         private void covers_change_no()
@@ -556,6 +557,8 @@ namespace ePos_touch
                 DisplayAlert("Please enter a new value for the covers first.");
                 AlertMessage.Refresh();
             }
+            // The pop-up wrote its figure into the quantity, so the entry is cleared for the next action.
+            calcClearScn();
         }
 
         private void btnAllTbls_Click(object sender, EventArgs e)

@@ -340,9 +340,6 @@ namespace ePos_touch.Tests
                 Assert.Empty(OrderLines(0));
 
                 NewTable(till, "12");
-                // A cancelled covers pop-up stops only the covers change.
-                Ui.OnDialog<calculator>(f => Ui.Click(f, "cancel"));
-                Tap(till, "ord_coversLabel");
                 Qty(till, "3");
                 Ui.Click(till, "101");
                 Assert.Equal(new[] { "3 Tea 7.20" }, Lines(till));
@@ -352,6 +349,9 @@ namespace ePos_touch.Tests
                     new[] { "ordl_type", "ordl_prod_id", "ordl_vat_per", "ordl_net_value", "ordl_vat_value", "ordl_prod_value" }.Select(c => line[c]).ToArray());
                 Assert.Equal("-3/3/7.2", Stock(101));
 
+                // A cancelled covers pop-up stops only the covers change.
+                Ui.OnDialog<calculator>(f => Ui.Click(f, "cancel"));
+                Tap(till, "ord_coversLabel");
                 // Soup has no price: one is asked for, then taken from the keypad.
                 Ui.Click(till, "Drinks");
                 Ui.Click(till, "102");
