@@ -236,19 +236,10 @@ namespace ePos_touch.Tests
                     typeof(DataGridView).GetMethod("OnCellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                         .Invoke(Ui.Find<DataGridView>(c, "contactsDataGridView"), new object[] { new DataGridViewCellEventArgs(1, 0) });
                 });
-                try
-                {
-                    Ui.Click(till, "PAY BALANCE\rAccount");
-                    Assert.Equal(new[] { "Ann Lee" }, offered);
-                    Assert.Equal("Ann Lee", till01.SelectedCustName);
-                    Assert.Equal("555 0101", till01.SelectedCustPhone);
-                }
-                finally
-                {
-                    // Only a completed payment clears the picked account; later tests start without one.
-                    till01.SelectedCust = 0;
-                    till01.SelectedCustName = till01.SelectedCustPhone = "";
-                }
+                Ui.Click(till, "PAY BALANCE\rAccount");
+                Assert.Equal(new[] { "Ann Lee" }, offered);
+                Assert.Equal("Ann Lee", till01.SelectedCustName);
+                Assert.Equal("555 0101", till01.SelectedCustPhone);
             }
         }
 
@@ -304,7 +295,6 @@ namespace ePos_touch.Tests
             finally
             {
                 TillTests.Park(till);
-                till01.UserID = 0; // logging off leaves it set; later tests start with no user
             }
         }
 

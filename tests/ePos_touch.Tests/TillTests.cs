@@ -19,10 +19,19 @@ namespace ePos_touch.Tests
             if (freshDatabase) Ui.FreshDatabase();
             Ui.ForgetDialogs();
             if (bus == null) Environment.SetEnvironmentVariable("ONEWIRE_BUS", null);
-            var till = new till01();
-            // In a new process the key search starts with DKey01 == DKey02; DKey02 is static,
-            // so here it may still hold an earlier till's reader chip.
+            // A new process starts with the static fields' first values; an earlier test's till may
+            // have left a user logged on, a picked account, a cancel, a day end or a report period.
+            till01.UserID = till01.DayEndNo = till01.SelectedCust = 0;
+            till01.SelectedCustName = till01.SelectedCustPhone = till01.SelectedText = till01.tillDesc = "";
+            till01.CalcFormValue = till01.CalcCancel = till01.AlertMessageYesNo = alter.AlertMessageYesNo = 0;
+            till01.ProdAddStock = 0;
+            till01.ProdAddCode = 0;
+            till01.tillNo = 1;
+            till01.StartDate = till01.EndDate = default(DateTime);
+            // In a new process the key search starts with DKey01 == DKey02; DKey02 may still hold
+            // an earlier till's reader chip.
             till01.DKey02 = "";
+            var till = new till01();
             typeof(till01).GetField("DKey01", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(till, "0000000000000000");
             till.Show();
             Application.DoEvents();
@@ -35,7 +44,6 @@ namespace ePos_touch.Tests
             if (till.adapter != null) till.adapter = new Parked();
             // A worker's last report may still be queued: it runs here, not in a later test.
             Ui.Pump(() => false, 1);
-            till01.DKey02 = "";
             till.Dispose();
         }
 
