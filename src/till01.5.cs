@@ -126,7 +126,7 @@ namespace ePos_touch
         private void btn_Click_PartPay(object sender, EventArgs e)
         {
             CalcCancel = 0;
-            if (!HideOnScreenCalc)
+            if (HideOnScreenCalc)
             {
                 calculator calc = new calculator("Please enter the amount to pay", 0, 0);
                 calc.ShowDialog();
@@ -174,7 +174,7 @@ namespace ePos_touch
         private void btn_Click_Discount(object sender, EventArgs e)
         {
             CalcCancel = 0;
-            if (!HideOnScreenCalc)
+            if (HideOnScreenCalc)
             {
                 calculator calc = new calculator("Please enter the promotion or discount percent %", 0, 0);
                 calc.ShowDialog();
@@ -208,7 +208,7 @@ namespace ePos_touch
         {
 
             CalcCancel = 0;
-            if (!HideOnScreenCalc)
+            if (HideOnScreenCalc)
             {
                 calculator calc = new calculator("Please enter the Gratuity amount", 0, 0);
                 calc.ShowDialog();
@@ -378,7 +378,7 @@ namespace ePos_touch
         private void Button_table_new(object sender, EventArgs e)
         {
             CalcCancel = 0;
-            if (!HideOnScreenCalc)
+            if (HideOnScreenCalc)
             {
                 calculator calc = new calculator("Please enter the new table number", 1, 0);
                 calc.ShowDialog();
@@ -464,7 +464,7 @@ namespace ePos_touch
         private void table_change_no()
         {
             CalcCancel = 0;
-            if (!HideOnScreenCalc)
+            if (HideOnScreenCalc)
             {
                 calculator calc = new calculator("Please enter the new table number", 1, 0);
                 calc.ShowDialog();
@@ -518,7 +518,7 @@ namespace ePos_touch
         private void covers_change_no()
         {
             CalcCancel = 0;
-            if (!HideOnScreenCalc)
+            if (HideOnScreenCalc)
             {
                 calculator calc = new calculator("Please enter the new covers", 1, 1);
                 calc.ShowDialog();

@@ -125,7 +125,7 @@ namespace ePos_touch.Tests
         public void J4_J5_ClockOutOnKeyRemovalLogsTheShiftShowsTheReportAndClosesDialogs()
         {
             string bus = Ui.Bus(Key, Chip);
-            Run(bus, s => s["sd_SeqNo_DayEnd"] = 4, till =>
+            Run(bus, s => { s["sd_SeqNo_DayEnd"] = 4; s["sd_OScalc"] = true; }, till =>
             {
                 Status(till, "DEMO MODE! User START OF SHIFT :Ann  (ID:5)");
                 var users = new tm_usersTableAdapter();
@@ -143,7 +143,7 @@ namespace ePos_touch.Tests
                     shifts = Ui.All(f).OfType<DataGridView>().First().Rows.Count;
                     Ui.Click(f, "CLOSE");
                 });
-                // The key is taken off while the NEW TABLE number pop-up is open.
+                // The key is taken off while the NEW TABLE number pop-up (the pop-up calculator is set) is open.
                 Ui.OnDialog<calculator>(f => File.WriteAllLines(bus, new[] { Chip }));
                 Ui.Click(till, "NEW\rTABLE");
 

@@ -63,11 +63,11 @@ namespace ePos_touch.Tests
 
         static string Money(decimal v) { return v.ToString("C"); }
 
-        // NEW TABLE from the tables screen, the number typed on the pop-up keypad.
+        // NEW TABLE from the tables screen, the number typed on the till's keypad first.
         static void NewTable(till01 till, string no)
         {
             Ui.Click(till, "Tables_button");
-            Ui.OnDialog<calculator>(f => Ui.Keypad(f, no));
+            TillTests.Keys(till, no);
             Ui.Click(till, "NEW\rTABLE");
         }
 
@@ -166,9 +166,18 @@ namespace ePos_touch.Tests
                 Assert.Equal("Table: 7 is open by: (5) Ann", Alert(till));
 
                 Ui.Click(till, "Tables_button");
-                Ui.OnDialog<calculator>(f => Ui.Click(f, "OK"));
                 Ui.Click(till, "NEW\rTABLE");
                 Assert.Equal("You must enter a table no. first !", Alert(till));
+                Assert.Equal(new[] { 1 }, MyOrders());
+            }
+            // With the pop-up calculator the number is asked for, and a cancel opens no table.
+            using (till01 till = Demo(popUp: true))
+            {
+                Ui.Click(till, "Tables_button");
+                Ui.OnDialog<calculator>(f => Ui.Keypad(f, "12"));
+                Ui.Click(till, "NEW\rTABLE");
+                Assert.Equal("12", Shown(till, "ord_table_noTextBox"));
+                Ui.Click(till, "Tables_button");
                 Ui.OnDialog<calculator>(f => { Ui.Click(f, "key5"); Ui.Click(f, "cancel"); });
                 Ui.Click(till, "NEW\rTABLE");
                 Assert.Equal("You must enter a table no. first !", Alert(till));
@@ -233,17 +242,17 @@ namespace ePos_touch.Tests
             using (till01 till = Demo())
             {
                 NewTable(till, "12");
-                Ui.OnDialog<calculator>(f => Ui.Keypad(f, "15"));
+                TillTests.Keys(till, "15");
                 Answer(true);
                 Tap(till, "ord_table_noLabel");
                 Assert.Equal(15m, Order(1)["ord_table_no"]);
                 Assert.Contains(Buttons(till, "FlowLayoutPanel2"), t => t.StartsWith("TABLE 15\r"));
 
                 Ui.Click(till, "1");
-                Ui.OnDialog<calculator>(f => Ui.Keypad(f, "7"));
+                TillTests.Keys(till, "7");
                 Tap(till, "ord_table_noLabel");
                 Assert.Equal("Table: 7 is open !", Alert(till));
-                Ui.OnDialog<calculator>(f => Ui.Keypad(f, "16"));
+                TillTests.Keys(till, "16");
                 Answer(false);
                 Tap(till, "ord_table_noLabel");
                 Assert.Equal(15m, Order(1)["ord_table_no"]);
@@ -256,13 +265,13 @@ namespace ePos_touch.Tests
             using (till01 till = Demo())
             {
                 NewTable(till, "12");
-                Ui.OnDialog<calculator>(f => Ui.Keypad(f, "4"));
+                TillTests.Keys(till, "4");
                 Answer(true);
                 Tap(till, "ord_coversLabel");
                 Assert.Equal(4m, Order(1)["ord_covers"]);
                 Assert.Equal("4", Shown(till, "ord_coversTextBox"));
 
-                Ui.OnDialog<calculator>(f => Ui.Keypad(f, "0"));
+                TillTests.Keys(till, "0");
                 Tap(till, "ord_coversLabel");
                 Assert.Equal("Please enter a new value for the covers first.", Alert(till));
                 Assert.Equal(4m, Order(1)["ord_covers"]);
@@ -349,8 +358,9 @@ namespace ePos_touch.Tests
                     new[] { "ordl_type", "ordl_prod_id", "ordl_vat_per", "ordl_net_value", "ordl_vat_value", "ordl_prod_value" }.Select(c => line[c]).ToArray());
                 Assert.Equal("-3/3/7.2", Stock(101));
 
-                // A cancelled covers pop-up stops only the covers change.
-                Ui.OnDialog<calculator>(f => Ui.Click(f, "cancel"));
+                // A covers change answered NO leaves no entry behind for the next product.
+                TillTests.Keys(till, "3");
+                Answer(false);
                 Tap(till, "ord_coversLabel");
                 // Soup has no price: one is asked for, then taken from the keypad.
                 Ui.Click(till, "Drinks");

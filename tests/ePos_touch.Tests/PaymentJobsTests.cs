@@ -128,10 +128,11 @@ namespace ePos_touch.Tests
             {
                 Ui.Click(till, "Pay_button");
 
-                Ui.OnDialog<calculator>(f => Ui.Keypad(f, "3000"));
+                TillTests.Keys(till, "3000");
                 Ui.Click(till, "PART PAY\rCash");
                 Assert.Equal("ALERT!\rPart payment value must be less than order value !", TillTests.Alert(till));
-                Ui.OnDialog<calculator>(f => Ui.Keypad(f, "1000"));
+                Ui.Click(till, "calcClear");
+                TillTests.Keys(till, "1000");
                 Ui.Click(till, "PART PAY\rCash");
                 Assert.Equal("PAYMENT\rCash " + C(10) + "\rDeducted from the bill", BillAlert(till));
                 Ui.Click(till, "FAST PAY\rCash\r" + C(5));
@@ -140,10 +141,8 @@ namespace ePos_touch.Tests
                 Ui.Click(till, "PROMOTION\r100% OFF\rStaff");
                 Assert.Equal("ALERT!\rPromotion discount cannot exceed order value!", TillTests.Alert(till));
                 Ui.Click(till, "ADD 10% GRATUITY");
-                string shown = null;
-                Ui.OnDialog<calculator>(f => { foreach (char k in "250") Ui.Click(f, "key" + k); shown = Ui.Find<Label>(f, "displayLabel").Text; Ui.Click(f, "OK"); });
+                TillTests.Keys(till, "250");
                 Ui.Click(till, "enter a GRATUITY Value");
-                Assert.Equal("2.50", shown);
 
                 Ui.Click(till, "More_button");
                 Ui.Click(till, "calc01");
@@ -210,7 +209,7 @@ namespace ePos_touch.Tests
                 Ui.Click(till, "Pay_button");
                 Ui.Click(till, "PAY BALANCE\rCash");
                 Assert.Equal("ALERT!\rNo order lines to pay!!", TillTests.Alert(till));
-                Ui.OnDialog<calculator>(f => Ui.Keypad(f, "100"));
+                TillTests.Keys(till, "100");
                 Ui.Click(till, "enter a GRATUITY Value");
                 Assert.Equal("ALERT!\rNo order lines!!", TillTests.Alert(till));
                 Ui.Click(till, "Print_button");
@@ -230,7 +229,7 @@ namespace ePos_touch.Tests
                 Ui.Click(till, "More_button");
                 Ui.Click(till, "Open\rTill drawer");
                 Ui.Click(till, "Pay_button");
-                Ui.OnDialog<calculator>(f => Ui.Keypad(f, "100"));
+                TillTests.Keys(till, "100");
                 Ui.Click(till, "PART PAY\rCash");
                 Assert.Equal("Tea 2.00 t1, Cash -1.00 t9", Lines(order));
                 Assert.Equal(C(1), Ui.Find<TextBox>(till, "ord_goodsTextBox").Text);
@@ -266,7 +265,7 @@ namespace ePos_touch.Tests
         }
 
         [Fact]
-        public void WithThePopUpCalculatorTheAmountGivenAndTheDiscountPercentAreAskedFor()
+        public void WithThePopUpCalculatorThePartPaymentTheAmountGivenAndTheDiscountPercentAreAskedFor()
         {
             int order;
             using (till01 till = Till(() => { Sys("sd_OScalc", true); PayMethod(1m, "Cash", false, false, 0, false, true); }, out order, "Steak", 20m, 2, "Wine", 10m, 1))
@@ -277,14 +276,18 @@ namespace ePos_touch.Tests
                 Assert.Equal("Steak 20.00 t2, Wine 10.00 t1, 10% Discount -3.00 t7", Lines(order));
 
                 Ui.Click(till, "Pay_button");
+                Ui.OnDialog<calculator>(f => Ui.Keypad(f, "500"));
+                Ui.Click(till, "PART PAY\rCash");
+                Assert.Equal("Steak 20.00 t2, Wine 10.00 t1, 10% Discount -3.00 t7, Cash -5.00 t9", Lines(order));
+
                 string preset = null, asked = null;
                 Ui.OnDialog<calculator>(f => { preset = Ui.Find<Label>(f, "displayLabel").Text; Ui.Keypad(f, "5000"); });
                 Ui.OnDialog<alter>(f => { asked = Said(f); Ui.Click(f, "YES"); });
                 Ui.OnDialog<report_bill>(f => f.Close());
                 Ui.Click(till, "PAY BALANCE\rCash");
-                Assert.Equal("27.00", preset);
-                Assert.Contains("With CHANGE " + C(23), asked);
-                Assert.Equal("ALERT!\rGive customer CHANGE of " + C(23), TillTests.Alert(till));
+                Assert.Equal("22.00", preset);
+                Assert.Contains("With CHANGE " + C(28), asked);
+                Assert.Equal("ALERT!\rGive customer CHANGE of " + C(28), TillTests.Alert(till));
                 Assert.True(Closed(order));
             }
         }
