@@ -557,7 +557,7 @@ namespace ePos_touch
                 DisplayAlert("Please enter a new value for the covers first.");
                 AlertMessage.Refresh();
             }
-            // The pop-up wrote its figure into the quantity, so the entry is cleared for the next action.
+            // The pop-up wrote its figure into the quantity, or the keypad holds it: either way the entry is cleared for the next action.
             calcClearScn();
         }
 
