@@ -22,16 +22,16 @@ namespace ePos_touch
             Microsoft.Reporting.WinForms.ReportDataSource reportDataSource2 = new Microsoft.Reporting.WinForms.ReportDataSource();
             Microsoft.Reporting.WinForms.ReportDataSource reportDataSource3 = new Microsoft.Reporting.WinForms.ReportDataSource();
             this.order_lines_closedBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.ordersBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.orders_closedBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.system_dataBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.access2010dbDataSet = new ePos_touch.access2010dbDataSet();
             this.order_lines_closedTableAdapter = new ePos_touch.access2010dbDataSetTableAdapters.order_lines_closedTableAdapter();
-            this.ordersTableAdapter = new ePos_touch.access2010dbDataSetTableAdapters.ordersTableAdapter();
+            this.orders_closedTableAdapter = new ePos_touch.access2010dbDataSetTableAdapters.orders_closedTableAdapter();
             this.system_dataTableAdapter = new ePos_touch.access2010dbDataSetTableAdapters.System_dataTableAdapter();
             this.reportViewer1 = new Microsoft.Reporting.WinForms.ReportViewer();
             this.close = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.order_lines_closedBindingSource)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ordersBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.orders_closedBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.system_dataBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.access2010dbDataSet)).BeginInit();
             this.SuspendLayout();
@@ -41,10 +41,10 @@ namespace ePos_touch
             this.order_lines_closedBindingSource.DataMember = "order_lines_closed";
             this.order_lines_closedBindingSource.DataSource = this.access2010dbDataSet;
             // 
-            // ordersBindingSource
+            // orders_closedBindingSource
             // 
-            this.ordersBindingSource.DataMember = "orders";
-            this.ordersBindingSource.DataSource = this.access2010dbDataSet;
+            this.orders_closedBindingSource.DataMember = "orders_closed";
+            this.orders_closedBindingSource.DataSource = this.access2010dbDataSet;
             // 
             // system_dataBindingSource
             // 
@@ -60,9 +60,9 @@ namespace ePos_touch
             // 
             this.order_lines_closedTableAdapter.ClearBeforeFill = true;
             // 
-            // ordersTableAdapter
+            // orders_closedTableAdapter
             // 
-            this.ordersTableAdapter.ClearBeforeFill = true;
+            this.orders_closedTableAdapter.ClearBeforeFill = true;
             // 
             // system_dataTableAdapter
             // 
@@ -74,7 +74,7 @@ namespace ePos_touch
             reportDataSource1.Name = "DataSet_OrdLines";
             reportDataSource1.Value = this.order_lines_closedBindingSource;
             reportDataSource2.Name = "DataSet_order";
-            reportDataSource2.Value = this.ordersBindingSource;
+            reportDataSource2.Value = this.orders_closedBindingSource;
             reportDataSource3.Name = "DataSet_SysData";
             reportDataSource3.Value = this.system_dataBindingSource;
             this.reportViewer1.LocalReport.DataSources.Add(reportDataSource1);
@@ -128,7 +128,7 @@ namespace ePos_touch
             this.Text = "OUTSTANDING BILLS BY CUSTOMER";
             this.Load += new System.EventHandler(this.Report_OutBills_byCustomers_Load);
             ((System.ComponentModel.ISupportInitialize)(this.order_lines_closedBindingSource)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ordersBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.orders_closedBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.system_dataBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.access2010dbDataSet)).EndInit();
             this.ResumeLayout(false);
@@ -140,8 +140,8 @@ namespace ePos_touch
         private ePos_touch.access2010dbDataSet access2010dbDataSet;
         private System.Windows.Forms.BindingSource order_lines_closedBindingSource;
         private ePos_touch.access2010dbDataSetTableAdapters.order_lines_closedTableAdapter order_lines_closedTableAdapter;
-        private System.Windows.Forms.BindingSource ordersBindingSource;
-        private ePos_touch.access2010dbDataSetTableAdapters.ordersTableAdapter ordersTableAdapter;
+        private System.Windows.Forms.BindingSource orders_closedBindingSource;
+        private ePos_touch.access2010dbDataSetTableAdapters.orders_closedTableAdapter orders_closedTableAdapter;
         private System.Windows.Forms.BindingSource system_dataBindingSource;
         private ePos_touch.access2010dbDataSetTableAdapters.System_dataTableAdapter system_dataTableAdapter;
         private Microsoft.Reporting.WinForms.ReportViewer reportViewer1;

@@ -16,7 +16,7 @@ namespace ePos_touch
         private void Report_OutBills_byCustomers_Load(object sender, EventArgs e)
         {
             this.order_lines_closedTableAdapter.OrdLinesClosed_OutCustBills(this.access2010dbDataSet.order_lines_closed);
-            this.ordersTableAdapter.Fill(this.access2010dbDataSet.orders);
+            this.orders_closedTableAdapter.Fill(this.access2010dbDataSet.orders_closed);
             this.system_dataTableAdapter.Fill(this.access2010dbDataSet.System_data);
             this.reportViewer1.RefreshReport();
         }

@@ -25,8 +25,8 @@ namespace ePos_touch
             {
                 // Both panels are cleared before adding, so calling this again never duplicates
                 // buttons.
-                flowLayoutPanelMenus.Controls.Clear();
-                FlowLayoutPanel2.Controls.Clear();
+                ClearButtons(flowLayoutPanelMenus.Controls);
+                ClearButtons(FlowLayoutPanel2.Controls);
 
                 Button buttonEndofDay_click_code = new Button();
                 buttonEndofDay_click_code.Name = "EndOfDay";
@@ -396,7 +396,7 @@ namespace ePos_touch
            
             // Every call rebuilds the grid from scratch, so old product and spacer buttons never
             // pile up when the menu changes or the screen is redrawn.
-            FlowLayoutPanel2.Controls.Clear();
+            ClearButtons(FlowLayoutPanel2.Controls);
 
             // The grid always keeps its blank new-entry row at the end, so a count of 1 means no
             // products. Then the panel is left cleared and nothing is drawn.

@@ -26,7 +26,7 @@ namespace ePos_touch
                 MenuText = menusTableAdapter.menus_menuDesc(MenuCode);
             }
 
-            flowLayoutPanelMenus.Controls.Clear();
+            ClearButtons(flowLayoutPanelMenus.Controls);
 
             if (MenuSub == 1)
             {
@@ -97,6 +97,7 @@ namespace ePos_touch
                     btn_ButtEdit.Name = "btn_ButtEdit";
                     btn_ButtEdit.Text = "turn ON" + '\r' + "MENU" + '\r' + "edit";
                     btn_ButtEdit.BackColor = System.Drawing.Color.Blue;
+                    btn_ButtEdit.Click -= ManagerEDITButton;
                     btn_ButtEdit.Click += ManagerEDITButton;
                     btn_ButtEdit.Size = new System.Drawing.Size(125, 50);
                     btn_ButtEdit.Margin = new System.Windows.Forms.Padding(6);
@@ -149,6 +150,7 @@ namespace ePos_touch
                 btn_StockEntry.Name = "btn_StockEntry";
                 btn_StockEntry.Text = "STOCK" + '\r' + "ENTRY ON";
                 btn_StockEntry.BackColor = System.Drawing.Color.LightSeaGreen;
+                btn_StockEntry.Click -= btn_StockEntry_Click;
                 btn_StockEntry.Click += btn_StockEntry_Click;
                 btn_StockEntry.Size = new System.Drawing.Size(125, 50);
                 btn_StockEntry.Margin = new System.Windows.Forms.Padding(6);
@@ -234,7 +236,7 @@ namespace ePos_touch
             btnEmp.Text = " ALL other tables";
             if (AllTbls == 0)
             {
-                FlowLayoutPanel2.Controls.Clear();
+                ClearButtons(FlowLayoutPanel2.Controls);
                 btnEmp.Text = UserName + " tables";
             }
             btnEmp.Size = new System.Drawing.Size(825, 35);
@@ -368,7 +370,7 @@ namespace ePos_touch
             // A cancelled entry leaves the current buttons in place.
             if (CalcCancel == 0)
             {
-                flowLayoutPanelMenus.Controls.Clear();
+                ClearButtons(flowLayoutPanelMenus.Controls);
 
                 // The bin number is passed to the query as a string, so it is matched in its text
                 // form.
@@ -398,6 +400,7 @@ namespace ePos_touch
                     btn_StockEntry.Name = "btn_StockEntry";
                     btn_StockEntry.Text = "STOCK" + '\r' + "ENTRY ON";
                     btn_StockEntry.BackColor = System.Drawing.Color.LightSeaGreen;
+                    btn_StockEntry.Click -= btn_StockEntry_Click;
                     btn_StockEntry.Click += btn_StockEntry_Click;
                     btn_StockEntry.Size = new System.Drawing.Size(122, 50);
                     btn_StockEntry.Margin = new System.Windows.Forms.Padding(6);
@@ -421,8 +424,8 @@ namespace ePos_touch
         {
 
             // Both panels are emptied and the calculator display is cleared.
-            flowLayoutPanelMenus.Controls.Clear();
-            FlowLayoutPanel2.Controls.Clear();
+            ClearButtons(flowLayoutPanelMenus.Controls);
+            ClearButtons(FlowLayoutPanel2.Controls);
             calcClearScn();
 
         }
@@ -430,8 +433,8 @@ namespace ePos_touch
         private void btn_TableLayout_Click(object sender, EventArgs e)
         {
 
-            flowLayoutPanelMenus.Controls.Clear();
-            FlowLayoutPanel2.Controls.Clear();
+            ClearButtons(flowLayoutPanelMenus.Controls);
+            ClearButtons(FlowLayoutPanel2.Controls);
 
             calcClearScn();
         }
@@ -439,7 +442,7 @@ namespace ePos_touch
         private void button_prods_all_Click(object sender, EventArgs e)
         {
             // Display all products from all menus
-            FlowLayoutPanel2.Controls.Clear();
+            ClearButtons(FlowLayoutPanel2.Controls);
 
             productsTableAdapter2.AllProducts(access2010dbDataSet1.products);
             ProductButtonDisplay();

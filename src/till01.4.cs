@@ -22,8 +22,8 @@ namespace ePos_touch
             }
             else
             {
-                flowLayoutPanelMenus.Controls.Clear();
-                FlowLayoutPanel2.Controls.Clear();
+                ClearButtons(flowLayoutPanelMenus.Controls);
+                ClearButtons(FlowLayoutPanel2.Controls);
 
                 // Columns 35 to 37 of the first system row hold up to three preset gratuity
                 // percentages. The second and third are offered only when the first is non-zero.

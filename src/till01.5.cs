@@ -196,7 +196,7 @@ namespace ePos_touch
             Button button = sender as Button;
             PayCode = Convert.ToInt32(button.Name);
             PayMethod = button.Text;
-            screenCalcValue = Convert.ToDecimal(button.Name);
+            screenCalcValue = Convert.ToDecimal(button.Tag);
             PayType = 2; 
             Pay();
         }
@@ -681,6 +681,7 @@ namespace ePos_touch
                 Xpos += Ypos;
                 count++;
             }
+            fntTitle.Dispose(); fntHeading.Dispose(); fnt.Dispose();
         }
         private void printUserEndShift()
         {

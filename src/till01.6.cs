@@ -708,8 +708,8 @@ private void EndOfDayReport  ()
 
                 ReportDataSource reportDataSource2 = new ReportDataSource();
                 reportDataSource2.Name = "DataSet_order";
-                reportDataSource2.Value = ordersBindingSource;
-                ordersTableAdapter.Fill(this.access2010dbDataSet.orders);
+                reportDataSource2.Value = orders_closedBindingSource;
+                orders_closedTableAdapter.Fill(this.access2010dbDataSet.orders_closed);
                 localReport.DataSources.Add(reportDataSource2);
 
                 ReportDataSource reportDataSource3 = new ReportDataSource();
@@ -757,8 +757,8 @@ private void EndOfDayReport  ()
         /// </summary>
         private void ManagerUserControl()
         {
-            flowLayoutPanelMenus.Controls.Clear();
-            FlowLayoutPanel2.Controls.Clear();
+            ClearButtons(flowLayoutPanelMenus.Controls);
+            ClearButtons(FlowLayoutPanel2.Controls);
 
             // Refreshes users first so the grid below lists current data.
             tm_usersTableAdapter.Fill(access2010dbDataSet1.tm_users);

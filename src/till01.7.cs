@@ -224,11 +224,12 @@ namespace ePos_touch
         }
         private void TablesClosed(object sender, EventArgs e)
         {
-            flowLayoutPanelMenus.Controls.Clear();
-            FlowLayoutPanel2.Controls.Clear();
+            ClearButtons(flowLayoutPanelMenus.Controls);
+            ClearButtons(FlowLayoutPanel2.Controls);
             Button btn = new Button();
             btn.Name = "TableReOpen";
             btn.Text = "Re-Open Table";
+            btn.Click += new System.EventHandler(this.Button_TableReOpen);
             btn.Size = new Size(160, 80);
             btn.Font = new System.Drawing.Font("Ariel", 16);
             btn.BackColor = System.Drawing.Color.Red;
@@ -243,8 +244,8 @@ namespace ePos_touch
         }
         private void TablesDayEnd(object sender, EventArgs e)
         {
-            flowLayoutPanelMenus.Controls.Clear();
-            FlowLayoutPanel2.Controls.Clear();
+            ClearButtons(flowLayoutPanelMenus.Controls);
+            ClearButtons(FlowLayoutPanel2.Controls);
             Button btn = new Button();
             btn.Name = "TableReOpen";
             btn.Text = "Re-Open Table";
@@ -267,8 +268,8 @@ namespace ePos_touch
         }
         private void TablesVoided(object sender, EventArgs e)
         {
-            flowLayoutPanelMenus.Controls.Clear();
-            FlowLayoutPanel2.Controls.Clear();
+            ClearButtons(flowLayoutPanelMenus.Controls);
+            ClearButtons(FlowLayoutPanel2.Controls);
             ordersTableAdapter.OrdersVoided(this.access2010dbDataSet1.orders);
 
             TableDisp();
@@ -313,7 +314,7 @@ namespace ePos_touch
                 }
                 else
                 {
-                    flowLayoutPanelMenus.Controls.Clear();
+                    ClearButtons(flowLayoutPanelMenus.Controls);
                     OrdLineProdID = Convert.ToInt32(dataGridView_OrdLines.Rows[e.RowIndex].Cells[4].Value);
                     OrdLineSelected = Convert.ToInt32(dataGridView_OrdLines.Rows[e.RowIndex].Cells[5].Value);
                     OrdLineDesc = Convert.ToString(dataGridView_OrdLines.Rows[e.RowIndex].Cells[1].Value);
@@ -758,6 +759,7 @@ namespace ePos_touch
 
             // Draw the report content
             ev.Graphics.DrawImage(pageImage, adjustedRect);
+            pageImage.Dispose();
 
             // Prepare for the next page. Make sure we haven't hit the end.
             m_currentPageIndex++;

@@ -96,7 +96,7 @@ namespace ePos_touch
             }
             // Replaces the menu buttons with Save and Cancel while sorting, so the menu cannot be
             // switched mid-sort.
-            flowLayoutPanelMenus.Controls.Clear();
+            ClearButtons(flowLayoutPanelMenus.Controls);
             if (ButtSortOnOff == 0)
             {
                 ButtSortOnOff = 1;
@@ -159,7 +159,7 @@ namespace ePos_touch
         /// </summary>
         private void SortSave()
         {
-            flowLayoutPanelMenus.Controls.Clear();
+            ClearButtons(flowLayoutPanelMenus.Controls);
             int ButOrd = 0;
             foreach (Control CurrentControl in FlowLayoutPanel2.Controls)
             {
@@ -211,14 +211,12 @@ namespace ePos_touch
             System.Windows.Forms.Control dragControl = cw.Control;
             System.Drawing.Point clientPoint = FlowLayoutPanel2.PointToClient(new System.Drawing.Point(e.X, e.Y));
             // Dropping on a gap between buttons finds no child, so dropControl is null and IndexOf
-            // gives -1. SetChildIndex with -1 moves the control to the end.
+            // gives -1, which moves the control to the end (Mono's SetChildIndex would drop it).
             System.Windows.Forms.Control dropControl = FlowLayoutPanel2.GetChildAtPoint(clientPoint);
             int dropIndex = FlowLayoutPanel2.Controls.IndexOf(dropControl);
-            // When dragging forward, removing the dragged control shifts later ones down by one.
-            // For example, dragging index 2 onto index 5 lands it at 4, so it ends up before the
-            // target. A -1 drop index is never reduced, since no real index is below it.
-            if (FlowLayoutPanel2.Controls.IndexOf(dragControl) < dropIndex)
-                dropIndex--;
+            if (dropIndex < 0) dropIndex = FlowLayoutPanel2.Controls.Count - 1;
+            // SetChildIndex leaves the dragged control at dropIndex: dragging index 2 onto index 5
+            // lands it at 5, and the buttons between move back one.
             FlowLayoutPanel2.Controls.SetChildIndex(dragControl, dropIndex);
         }
         /// <summary>

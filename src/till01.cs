@@ -642,8 +642,8 @@ namespace ePos_touch
         {
             // Removes the buttons built for the last user so no tables or products stay reachable
             // while the logon button is shown.
-            FlowLayoutPanel2.Controls.Clear();
-            flowLayoutPanelMenus.Controls.Clear();
+            ClearButtons(FlowLayoutPanel2.Controls);
+            ClearButtons(flowLayoutPanelMenus.Controls);
             
             // close navigation bars
             splitContainer_calc.Visible = false;
@@ -786,10 +786,22 @@ namespace ePos_touch
         {
         }
     
+        // Controls.Clear() only takes the buttons off a panel: each rebuild disposes them here,
+        // so their window handles are freed. The two field buttons are shown again later.
+        private void ClearButtons(Control.ControlCollection controls)
+        {
+            Control[] old = new Control[controls.Count];
+            controls.CopyTo(old, 0);
+            controls.Clear();
+            foreach (Control c in old)
+                if (c != btn_ButtEdit && c != btn_StockEntry)
+                    c.Dispose();
+        }
+
         public void HomeScreenTables()
         {
-            flowLayoutPanelMenus.Controls.Clear();
-            FlowLayoutPanel2.Controls.Clear();
+            ClearButtons(flowLayoutPanelMenus.Controls);
+            ClearButtons(FlowLayoutPanel2.Controls);
 
             Button btn_NewTable = new Button();
             Button btn_NewTakeout = new Button();

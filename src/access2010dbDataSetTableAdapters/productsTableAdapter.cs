@@ -357,8 +357,7 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
             // This list leaves out plu_use_scales and the VAT and options columns (plu_vat_per,
             // plu_vat_amount, plu_price_nett, plu_vat_eat_in, plu_vat_take_out, plu_options). When
             // it fills the typed products table, those columns stay DBNull, so callers must not
-            // read them from rows loaded this way. Its filter compares the Yes/No columns with the
-            // numbers 0 and 1, not with false and true.
+            // read them from rows loaded this way.
             this._commandCollection[3].CommandText = "SELECT plu_ref, plu_menu_Link, plu_desc01, plu_inactive, plu_desc_button_01, plu_" +
                 "desc_button_02, plu_desc_button_03, plu_favorite_item, plu_open_item, plu_group" +
                 ", plu_bin_number, plu_button_sort_order, plu_price_total, plu_price_bands, plu_" +
@@ -369,7 +368,7 @@ namespace ePos_touch.access2010dbDataSetTableAdapters {
                 "Stock_Qty, plu_Stock_reorder_level, plu_Menu_Link_calc, plu_VAT_code, plu_Loc_fa" +
                 "v, plu_Loc_menu, plu_Sales_ValueAlltime, plu_Stock_LastOrderValue_AllTime, plu_S" +
                 "tock_Last_purchase_cost, plu_OptionsMenu, plu_ShowOptionMenu FROM products WHERE" +
-                " (plu_inactive = 0) AND (plu_favorite_item = 1)";
+                " (plu_inactive = false) AND (plu_favorite_item = true)";
             this._commandCollection[3].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[4] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[4].Connection = this.Connection;

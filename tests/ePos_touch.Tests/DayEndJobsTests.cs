@@ -251,10 +251,13 @@ namespace ePos_touch.Tests
                 Line(1, "Soup", 4.5m);
                 Line(1, "Account", -4.5m, 9, customer: 3);
                 new order_lines_closedTableAdapter().OrdLinesDayEndCopyToClosed();
+                new orders_closedTableAdapter().OrdDayEndCopyToClosed();
+                Orders.OrdDayEndALLDelete();
                 var shown = OnReport<Report_OutBills_byCustomers>();
                 Ui.Click(till, "REPORT\routstanding bills by customer");
                 Assert.True(Ui.Pump(() => shown.Count > 0));
                 Assert.Equal("Acme", Cell(shown["DataSet_OrdLines"].Single(), "ordl_acc_name"));
+                Assert.Equal("1", Cell(shown["DataSet_order"].Single(), "ord_key"));
             }
         }
 

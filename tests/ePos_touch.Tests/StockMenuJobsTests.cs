@@ -274,9 +274,18 @@ namespace ePos_touch.Tests
                 Assert.Contains("Simply DRAG and DROP PRODUCT buttons", TillTests.Alert(till));
                 Drag(till, Ui.Find<Button>(till, "102"), Ui.Find<FlowLayoutPanel>(till, "FlowLayoutPanel2").Controls[0]);
                 Assert.Equal("102,Empty,101", Order(till));
+                // Onto the next button: it takes that button's place.
+                Drag(till, Ui.Find<Button>(till, "102"), Ui.Find<FlowLayoutPanel>(till, "FlowLayoutPanel2").Controls[1]);
+                Assert.Equal("Empty,102,101", Order(till));
+                // Onto a gap between buttons: it goes to the end.
+                Drag(till, Ui.Find<Button>(till, "102"), new Label { Top = 400 });
+                Control.ControlCollection buttons = Ui.Find<FlowLayoutPanel>(till, "FlowLayoutPanel2").Controls;
+                Assert.Equal("102", buttons[buttons.Count - 1].Name);
+                Button tea = Ui.Find<Button>(till, "102");
                 Ui.Click(till, "CANCEL\rSORT ORDER");
                 Assert.Contains("Product button locations have been CANCELLED", TillTests.Alert(till));
                 Assert.Equal("Empty,101,102", Order(till));
+                Assert.True(tea.IsDisposed);
 
                 Ui.Click(till, "turn ON\rProduct SORT in:\rDry goods");
                 Drag(till, Ui.Find<Button>(till, "102"), Ui.Find<FlowLayoutPanel>(till, "FlowLayoutPanel2").Controls[0]);

@@ -85,6 +85,9 @@ namespace ePos_touch.Tests
                 Assert.NotNull(Ui.Find<Button>(till, "NEW\rTABLE"));
                 Assert.NotNull(Ui.Find<Button>(till, "NEW\rOPEN TABLE"));
                 Assert.NotNull(Ui.Find<Button>(till, "Show ALL\ruser Tables"));
+                Button newTable = Ui.Find<Button>(till, "NEW\rTABLE");
+                Ui.Click(till, "Tables_button");
+                Assert.True(newTable.IsDisposed);
             }
         }
 
