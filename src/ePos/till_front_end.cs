@@ -121,39 +121,45 @@ namespace ePos
              byte[] state;
 
             // Exclusive use is held for the whole wait and released before the message is
-            // reported.
+            // reported, or when the adapter fails.
             this.adapter.BeginExclusive(true);
-            this.adapter.SetSearchAllDevices();     //important line....
-            this.adapter.TargetAllFamilies();       //important line....
-            this.adapter.Speed = DalSemi.OneWire.Adapter.OWSpeed.SPEED_REGULAR;
-
-            state = new byte[8];
-
-            // Loops while both reads into the same buffer give the same ID; a second, different ID
-            // ends the wait and a_ID is shown as the logged-in key.
-            while (a_ID == b_ID)
+            try
             {
-                this.adapter.GetFirstDevice(state, 0);
-                StringBuilder sb3 = new StringBuilder(state.Length * 3);
-                // Bytes go from index 7 down to 0, so state[7] leads the 16-char hex ID; e.g.
-                // state[7]=0x2C and state[0]=0x01 give "2C...01".
-                for (int n = 7; n > -1; n--)
-                    sb3.Append(state[n].ToString("X2"));
+                this.adapter.SetSearchAllDevices();     //important line....
+                this.adapter.TargetAllFamilies();       //important line....
+                this.adapter.Speed = DalSemi.OneWire.Adapter.OWSpeed.SPEED_REGULAR;
 
-                a_ID = sb3.ToString();
+                state = new byte[8];
 
-                this.adapter.GetNextDevice(state, 0);
+                // Loops while both reads into the same buffer give the same ID; a second, different ID
+                // ends the wait and a_ID is shown as the logged-in key.
+                while (a_ID == b_ID)
+                {
+                    this.adapter.GetFirstDevice(state, 0);
+                    StringBuilder sb3 = new StringBuilder(state.Length * 3);
+                    // Bytes go from index 7 down to 0, so state[7] leads the 16-char hex ID; e.g.
+                    // state[7]=0x2C and state[0]=0x01 give "2C...01".
+                    for (int n = 7; n > -1; n--)
+                        sb3.Append(state[n].ToString("X2"));
 
-                StringBuilder sb4 = new StringBuilder(state.Length * 3);
-                for (int n = 7; n > -1; n--)
-                    sb4.Append(state[n].ToString("X2"));
+                    a_ID = sb3.ToString();
 
-                b_ID = sb4.ToString();
+                    this.adapter.GetNextDevice(state, 0);
+
+                    StringBuilder sb4 = new StringBuilder(state.Length * 3);
+                    for (int n = 7; n > -1; n--)
+                        sb4.Append(state[n].ToString("X2"));
+
+                    b_ID = sb4.ToString();
+                }
+
+                msg_check_login = "User is logged in "+a_ID;
             }
-
-                  msg_check_login = "User is logged in "+a_ID;
-                  this.adapter.EndExclusive();
-                backgroundWorker1_dkLogin.ReportProgress(progress, msg_check_login);
+            finally
+            {
+                this.adapter.EndExclusive();
+            }
+            backgroundWorker1_dkLogin.ReportProgress(progress, msg_check_login);
 
 
         }
@@ -169,7 +175,12 @@ namespace ePos
         private void backgroundWorker1_dkLogin_complete(object sender, RunWorkerCompletedEventArgs e)
         {
             // The workers start only from each other's completed handler, so just one of them uses
-            // the adapter at a time.
+            // the adapter at a time. A failed adapter starts neither again, as at load.
+            if (e.Error != null)
+            {
+                toolStripStatusLabel1.Text = "Failure: " + e.Error.Message;
+                return;
+            }
             backgroundWorker2_dkLogout.RunWorkerAsync();    //call to background worker2 logout...
         }
 
@@ -185,51 +196,57 @@ namespace ePos
             byte[] state;
 
             this.adapter.BeginExclusive(true);
-            this.adapter.SetSearchAllDevices();
-            this.adapter.TargetAllFamilies();
-            this.adapter.Speed = DalSemi.OneWire.Adapter.OWSpeed.SPEED_REGULAR;
-
-            state = new byte[8];
-
-            // Read once before the loop, so if the IDs already match the loop is skipped.
-            this.adapter.GetFirstDevice(state, 0);
-            StringBuilder sb3 = new StringBuilder(state.Length * 3);
-            for (int n = 7; n > -1; n--)
-                sb3.Append(state[n].ToString("X2"));
-
-            this.adapter.GetNextDevice(state, 0);
-
-            StringBuilder sb4 = new StringBuilder(state.Length * 3);
-            for (int n = 7; n > -1; n--)
-                sb4.Append(state[n].ToString("X2"));
-
-            p_ID = sb3.ToString();
-            q_ID = sb4.ToString();
-
-            // Opposite test to login: polling goes on until the two reads match again, which ends
-            // the session.
-            while (p_ID != q_ID)
+            try
             {
-                this.adapter.GetFirstDevice(state, 0);
-                StringBuilder sb5 = new StringBuilder(state.Length * 3);
-                for (int n = 7; n > -1; n--)
-                    sb5.Append(state[n].ToString("X2"));
+                this.adapter.SetSearchAllDevices();
+                this.adapter.TargetAllFamilies();
+                this.adapter.Speed = DalSemi.OneWire.Adapter.OWSpeed.SPEED_REGULAR;
 
-                p_ID = sb5.ToString();
+                state = new byte[8];
+
+                // Read once before the loop, so if the IDs already match the loop is skipped.
+                this.adapter.GetFirstDevice(state, 0);
+                StringBuilder sb3 = new StringBuilder(state.Length * 3);
+                for (int n = 7; n > -1; n--)
+                    sb3.Append(state[n].ToString("X2"));
 
                 this.adapter.GetNextDevice(state, 0);
 
-                StringBuilder sb6 = new StringBuilder(state.Length * 3);
+                StringBuilder sb4 = new StringBuilder(state.Length * 3);
                 for (int n = 7; n > -1; n--)
-                    sb6.Append(state[n].ToString("X2"));
+                    sb4.Append(state[n].ToString("X2"));
 
-                q_ID = sb6.ToString();
+                p_ID = sb3.ToString();
+                q_ID = sb4.ToString();
 
+                // Opposite test to login: polling goes on until the two reads match again, which ends
+                // the session.
+                while (p_ID != q_ID)
+                {
+                    this.adapter.GetFirstDevice(state, 0);
+                    StringBuilder sb5 = new StringBuilder(state.Length * 3);
+                    for (int n = 7; n > -1; n--)
+                        sb5.Append(state[n].ToString("X2"));
+
+                    p_ID = sb5.ToString();
+
+                    this.adapter.GetNextDevice(state, 0);
+
+                    StringBuilder sb6 = new StringBuilder(state.Length * 3);
+                    for (int n = 7; n > -1; n--)
+                        sb6.Append(state[n].ToString("X2"));
+
+                    q_ID = sb6.ToString();
+
+                }
+
+                msg_check_logout    = "Please insert key to LOG ON ... ";
             }
-
-            msg_check_logout    = "Please insert key to LOG ON ... ";
-                 this.adapter.EndExclusive();
-                backgroundWorker2_dkLogout.ReportProgress(progress, msg_check_logout);
+            finally
+            {
+                this.adapter.EndExclusive();
+            }
+            backgroundWorker2_dkLogout.ReportProgress(progress, msg_check_logout);
 
         }
 
@@ -242,6 +259,11 @@ namespace ePos
 
         private void backgroundWorker2_dkLogout_complete(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                toolStripStatusLabel1.Text = "Failure: " + e.Error.Message;
+                return;
+            }
             backgroundWorker1_dkLogin.RunWorkerAsync();      //call to background worker1 login...
         }
 
