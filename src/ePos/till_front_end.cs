@@ -114,8 +114,8 @@ namespace ePos
 
         private void backgroundWorker1_dkLogin_DoWork(object sender, DoWorkEventArgs e)     //login background worker..
         {
-            string b_ID = "";
-            string a_ID = "";
+            string next_ID = "";
+            string first_ID = "";
             int progress = 1;
             string msg_check_login = "";
              byte[] state;
@@ -132,8 +132,8 @@ namespace ePos
                 state = new byte[8];
 
                 // Loops while both reads into the same buffer give the same ID; a second, different ID
-                // ends the wait and a_ID is shown as the logged-in key.
-                while (a_ID == b_ID)
+                // ends the wait and first_ID is shown as the logged-in key.
+                while (first_ID == next_ID)
                 {
                     this.adapter.GetFirstDevice(state, 0);
                     StringBuilder sb3 = new StringBuilder(state.Length * 3);
@@ -142,7 +142,7 @@ namespace ePos
                     for (int n = 7; n > -1; n--)
                         sb3.Append(state[n].ToString("X2"));
 
-                    a_ID = sb3.ToString();
+                    first_ID = sb3.ToString();
 
                     this.adapter.GetNextDevice(state, 0);
 
@@ -150,10 +150,10 @@ namespace ePos
                     for (int n = 7; n > -1; n--)
                         sb4.Append(state[n].ToString("X2"));
 
-                    b_ID = sb4.ToString();
+                    next_ID = sb4.ToString();
                 }
 
-                msg_check_login = "User is logged in "+a_ID;
+                msg_check_login = "User is logged in "+first_ID;
             }
             finally
             {
@@ -191,7 +191,7 @@ namespace ePos
             int progress = 1;
 
             string msg_check_logout = "User logged IN";
-            string p_ID, q_ID;
+            string first_ID, next_ID;
 
             byte[] state;
 
@@ -216,19 +216,19 @@ namespace ePos
                 for (int n = 7; n > -1; n--)
                     sb4.Append(state[n].ToString("X2"));
 
-                p_ID = sb3.ToString();
-                q_ID = sb4.ToString();
+                first_ID = sb3.ToString();
+                next_ID = sb4.ToString();
 
                 // Opposite test to login: polling goes on until the two reads match again, which ends
                 // the session.
-                while (p_ID != q_ID)
+                while (first_ID != next_ID)
                 {
                     this.adapter.GetFirstDevice(state, 0);
                     StringBuilder sb5 = new StringBuilder(state.Length * 3);
                     for (int n = 7; n > -1; n--)
                         sb5.Append(state[n].ToString("X2"));
 
-                    p_ID = sb5.ToString();
+                    first_ID = sb5.ToString();
 
                     this.adapter.GetNextDevice(state, 0);
 
@@ -236,7 +236,7 @@ namespace ePos
                     for (int n = 7; n > -1; n--)
                         sb6.Append(state[n].ToString("X2"));
 
-                    q_ID = sb6.ToString();
+                    next_ID = sb6.ToString();
 
                 }
 
