@@ -48,7 +48,7 @@ namespace ePos_touch
             this.plu_Loc_menuTextBox.Text = Convert.ToString(this.ProdLoc);
             // Narrows the menus table to this menu code, so the menu description box shows this
             // menu.
-            this.menusTableAdapter.MenuCode(this.access2010dbDataSet.menus, new int?(this.MenuCode));
+            this.menusTableAdapter.MenuCode(this.access2010dbDataSet.menus, this.MenuCode);
         }
 
         private void groupsComboBox_SelectedIndexChanged(object sender, EventArgs e)

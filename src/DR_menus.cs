@@ -16,7 +16,7 @@ namespace ePos_touch
 
         private void DR_menus_Load(object sender, EventArgs e)
         {
-            this.menusTableAdapter.MenuCode(this.access2010dbDataSet.menus, new int?(this.MenuCode));
+            this.menusTableAdapter.MenuCode(this.access2010dbDataSet.menus, this.MenuCode);
         }
 
         private void UpdateClose_Click(object sender, EventArgs e)

@@ -15,7 +15,7 @@ namespace ePos_touch
 
         private void DRmenu_withProductList_Load(object sender, EventArgs e)
         {
-            this.menusTableAdapter.MenuCode(this.access2010dbDataSet.menus, new int?(this.MenuCode));
+            this.menusTableAdapter.MenuCode(this.access2010dbDataSet.menus, this.MenuCode);
             // The menu's active products in their button order, as the till shows them.
             this.productsTableAdapter.MenuCode_byMenuOrder(this.access2010dbDataSet.products, this.MenuCode);
         }

@@ -46,8 +46,7 @@ namespace ePos_touch
         {
             // A blank settings row is inserted only when this query returns zero; a null result
             // inserts nothing. It must run before Fill so that the new row gets loaded.
-            int? tdtest1 = till_dataTableAdapter.TDtest_1();
-            if ((tdtest1 == 0) && (tdtest1 != null))
+            if (till_dataTableAdapter.TDtest_1() == 0)
                 till_dataTableAdapter.TDnew_till_data();
             till_dataTableAdapter.Fill(tilldbDataSet.till_data);
 
