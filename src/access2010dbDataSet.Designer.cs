@@ -2075,13 +2075,13 @@ namespace ePos_touch {
             
             private global::System.Data.DataColumn columnstocklog_Supplier_Name;
             
-            private stock_log2RowChangeEventHandler bt;
+            private stock_log2RowChangeEventHandler _stock_log2RowChanging;
             
-            private stock_log2RowChangeEventHandler bu;
+            private stock_log2RowChangeEventHandler _stock_log2RowChanged;
             
-            private stock_log2RowChangeEventHandler bv;
+            private stock_log2RowChangeEventHandler _stock_log2RowDeleting;
             
-            private stock_log2RowChangeEventHandler bw;
+            private stock_log2RowChangeEventHandler _stock_log2RowDeleted;
             
             public stock_log2DataTable() {
                 this.TableName = "stock_log2";
@@ -2212,23 +2212,23 @@ namespace ePos_touch {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event stock_log2RowChangeEventHandler stock_log2RowChanging {
                 add {
-                    stock_log2RowChangeEventHandler current = bt;
+                    stock_log2RowChangeEventHandler current = _stock_log2RowChanging;
                     stock_log2RowChangeEventHandler original;
                     do
                     {
                         original = current;
-                        stock_log2RowChangeEventHandler combined = (stock_log2RowChangeEventHandler)global::System.Delegate.Combine((global::System.Delegate)original, (global::System.Delegate) value);
-                        current = global::System.Threading.Interlocked.CompareExchange<stock_log2RowChangeEventHandler>(ref bt, combined, original);
+                        stock_log2RowChangeEventHandler combined = (stock_log2RowChangeEventHandler)global::System.Delegate.Combine(original, value);
+                        current = global::System.Threading.Interlocked.CompareExchange<stock_log2RowChangeEventHandler>(ref _stock_log2RowChanging, combined, original);
                     } while ((object) current != (object) original);
                 }
                 remove {
-                    stock_log2RowChangeEventHandler current = bt;
+                    stock_log2RowChangeEventHandler current = _stock_log2RowChanging;
                     stock_log2RowChangeEventHandler original;
                     do
                     {
                         original = current;
-                        stock_log2RowChangeEventHandler combined = (stock_log2RowChangeEventHandler)global::System.Delegate.Remove((global::System.Delegate)original, (global::System.Delegate) value);
-                        current = global::System.Threading.Interlocked.CompareExchange<stock_log2RowChangeEventHandler>(ref bt, combined, original);
+                        stock_log2RowChangeEventHandler combined = (stock_log2RowChangeEventHandler)global::System.Delegate.Remove(original, value);
+                        current = global::System.Threading.Interlocked.CompareExchange<stock_log2RowChangeEventHandler>(ref _stock_log2RowChanging, combined, original);
                     } while ((object) current != (object) original);
                 }
             }
@@ -2236,23 +2236,23 @@ namespace ePos_touch {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event stock_log2RowChangeEventHandler stock_log2RowChanged {
                 add {
-                    stock_log2RowChangeEventHandler current = bu;
+                    stock_log2RowChangeEventHandler current = _stock_log2RowChanged;
                     stock_log2RowChangeEventHandler original;
                     do
                     {
                         original = current;
-                        stock_log2RowChangeEventHandler combined = (stock_log2RowChangeEventHandler)global::System.Delegate.Combine((global::System.Delegate)original, (global::System.Delegate) value);
-                        current = global::System.Threading.Interlocked.CompareExchange<stock_log2RowChangeEventHandler>(ref bu, combined, original);
+                        stock_log2RowChangeEventHandler combined = (stock_log2RowChangeEventHandler)global::System.Delegate.Combine(original, value);
+                        current = global::System.Threading.Interlocked.CompareExchange<stock_log2RowChangeEventHandler>(ref _stock_log2RowChanged, combined, original);
                     } while ((object) current != (object) original);
                 }
                 remove {
-                    stock_log2RowChangeEventHandler current = bu;
+                    stock_log2RowChangeEventHandler current = _stock_log2RowChanged;
                     stock_log2RowChangeEventHandler original;
                     do
                     {
                         original = current;
-                        stock_log2RowChangeEventHandler combined = (stock_log2RowChangeEventHandler)global::System.Delegate.Remove((global::System.Delegate)original, (global::System.Delegate) value);
-                        current = global::System.Threading.Interlocked.CompareExchange<stock_log2RowChangeEventHandler>(ref bu, combined, original);
+                        stock_log2RowChangeEventHandler combined = (stock_log2RowChangeEventHandler)global::System.Delegate.Remove(original, value);
+                        current = global::System.Threading.Interlocked.CompareExchange<stock_log2RowChangeEventHandler>(ref _stock_log2RowChanged, combined, original);
                     } while ((object) current != (object) original);
                 }
             }
@@ -2260,23 +2260,23 @@ namespace ePos_touch {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event stock_log2RowChangeEventHandler stock_log2RowDeleting {
                 add {
-                    stock_log2RowChangeEventHandler current = bv;
+                    stock_log2RowChangeEventHandler current = _stock_log2RowDeleting;
                     stock_log2RowChangeEventHandler original;
                     do
                     {
                         original = current;
-                        stock_log2RowChangeEventHandler combined = (stock_log2RowChangeEventHandler)global::System.Delegate.Combine((global::System.Delegate)original, (global::System.Delegate) value);
-                        current = global::System.Threading.Interlocked.CompareExchange<stock_log2RowChangeEventHandler>(ref bv, combined, original);
+                        stock_log2RowChangeEventHandler combined = (stock_log2RowChangeEventHandler)global::System.Delegate.Combine(original, value);
+                        current = global::System.Threading.Interlocked.CompareExchange<stock_log2RowChangeEventHandler>(ref _stock_log2RowDeleting, combined, original);
                     } while ((object) current != (object) original);
                 }
                 remove {
-                    stock_log2RowChangeEventHandler current = bv;
+                    stock_log2RowChangeEventHandler current = _stock_log2RowDeleting;
                     stock_log2RowChangeEventHandler original;
                     do
                     {
                         original = current;
-                        stock_log2RowChangeEventHandler combined = (stock_log2RowChangeEventHandler)global::System.Delegate.Remove((global::System.Delegate)original, (global::System.Delegate) value);
-                        current = global::System.Threading.Interlocked.CompareExchange<stock_log2RowChangeEventHandler>(ref bv, combined, original);
+                        stock_log2RowChangeEventHandler combined = (stock_log2RowChangeEventHandler)global::System.Delegate.Remove(original, value);
+                        current = global::System.Threading.Interlocked.CompareExchange<stock_log2RowChangeEventHandler>(ref _stock_log2RowDeleting, combined, original);
                     } while ((object) current != (object) original);
                 }
             }
@@ -2284,23 +2284,23 @@ namespace ePos_touch {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event stock_log2RowChangeEventHandler stock_log2RowDeleted {
                 add {
-                    stock_log2RowChangeEventHandler current = bw;
+                    stock_log2RowChangeEventHandler current = _stock_log2RowDeleted;
                     stock_log2RowChangeEventHandler original;
                     do
                     {
                         original = current;
-                        stock_log2RowChangeEventHandler combined = (stock_log2RowChangeEventHandler)global::System.Delegate.Combine((global::System.Delegate)original, (global::System.Delegate) value);
-                        current = global::System.Threading.Interlocked.CompareExchange<stock_log2RowChangeEventHandler>(ref bw, combined, original);
+                        stock_log2RowChangeEventHandler combined = (stock_log2RowChangeEventHandler)global::System.Delegate.Combine(original, value);
+                        current = global::System.Threading.Interlocked.CompareExchange<stock_log2RowChangeEventHandler>(ref _stock_log2RowDeleted, combined, original);
                     } while ((object) current != (object) original);
                 }
                 remove {
-                    stock_log2RowChangeEventHandler current = bw;
+                    stock_log2RowChangeEventHandler current = _stock_log2RowDeleted;
                     stock_log2RowChangeEventHandler original;
                     do
                     {
                         original = current;
-                        stock_log2RowChangeEventHandler combined = (stock_log2RowChangeEventHandler)global::System.Delegate.Remove((global::System.Delegate)original, (global::System.Delegate) value);
-                        current = global::System.Threading.Interlocked.CompareExchange<stock_log2RowChangeEventHandler>(ref bw, combined, original);
+                        stock_log2RowChangeEventHandler combined = (stock_log2RowChangeEventHandler)global::System.Delegate.Remove(original, value);
+                        current = global::System.Threading.Interlocked.CompareExchange<stock_log2RowChangeEventHandler>(ref _stock_log2RowDeleted, combined, original);
                     } while ((object) current != (object) original);
                 }
             }
@@ -2513,8 +2513,8 @@ namespace ePos_touch {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.bu != null)) {
-                    this.bu(this, new stock_log2RowChangeEvent(((stock_log2Row)(e.Row)), e.Action));
+                if ((this._stock_log2RowChanged != null)) {
+                    this._stock_log2RowChanged(this, new stock_log2RowChangeEvent(((stock_log2Row)(e.Row)), e.Action));
                 }
             }
             
@@ -2522,8 +2522,8 @@ namespace ePos_touch {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.bt != null)) {
-                    this.bt(this, new stock_log2RowChangeEvent(((stock_log2Row)(e.Row)), e.Action));
+                if ((this._stock_log2RowChanging != null)) {
+                    this._stock_log2RowChanging(this, new stock_log2RowChangeEvent(((stock_log2Row)(e.Row)), e.Action));
                 }
             }
             
@@ -2531,8 +2531,8 @@ namespace ePos_touch {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.bw != null)) {
-                    this.bw(this, new stock_log2RowChangeEvent(((stock_log2Row)(e.Row)), e.Action));
+                if ((this._stock_log2RowDeleted != null)) {
+                    this._stock_log2RowDeleted(this, new stock_log2RowChangeEvent(((stock_log2Row)(e.Row)), e.Action));
                 }
             }
             
@@ -2540,8 +2540,8 @@ namespace ePos_touch {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.bv != null)) {
-                    this.bv(this, new stock_log2RowChangeEvent(((stock_log2Row)(e.Row)), e.Action));
+                if ((this._stock_log2RowDeleting != null)) {
+                    this._stock_log2RowDeleting(this, new stock_log2RowChangeEvent(((stock_log2Row)(e.Row)), e.Action));
                 }
             }
             

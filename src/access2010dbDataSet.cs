@@ -126,11 +126,11 @@ namespace ePos_touch {
             
             private global::System.Data.DataColumn columnsd_DayEnd_Customers;
             
-            private System_dataRowChangeEventHandler aj;
+            private System_dataRowChangeEventHandler _system_dataRowChanged;
             
-            private System_dataRowChangeEventHandler ak;
+            private System_dataRowChangeEventHandler _system_dataRowDeleting;
             
-            private System_dataRowChangeEventHandler al;
+            private System_dataRowChangeEventHandler _system_dataRowDeleted;
             
             public System_dataDataTable() {
                 this.TableName = "System_data";
@@ -494,30 +494,30 @@ namespace ePos_touch {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event System_dataRowChangeEventHandler System_dataRowChanged {
                 add {
-                    this.aj += value;
+                    this._system_dataRowChanged += value;
                 }
                 remove {
-                    this.aj -= value;
+                    this._system_dataRowChanged -= value;
                 }
             }
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event System_dataRowChangeEventHandler System_dataRowDeleting {
                 add {
-                    this.ak += value;
+                    this._system_dataRowDeleting += value;
                 }
                 remove {
-                    this.ak -= value;
+                    this._system_dataRowDeleting -= value;
                 }
             }
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event System_dataRowChangeEventHandler System_dataRowDeleted {
                 add {
-                    this.al += value;
+                    this._system_dataRowDeleted += value;
                 }
                 remove {
-                    this.al -= value;
+                    this._system_dataRowDeleted -= value;
                 }
             }
             

@@ -1,5 +1,5 @@
 // Stand-in for the Access (ACE OLE DB) engine: System.Data.OleDb.OleDbTransaction, handing the work on to SQLite
-// (Mono.Data.Sqlite). Made by OleDbConnection.BeginTransaction(); the TableAdapterManager's UpdateAll uses one.
+// (Mono.Data.Sqlite). Made by OleDbConnection.BeginTransaction().
 using System.Data.Common;
 using Mono.Data.Sqlite;
 
