@@ -90,21 +90,21 @@ namespace ePos_touch
                 // before its rows are read below.
                 pay_methodsTableAdapter.Fav(access2010dbDataSet1.pay_methods);
 
-                foreach (DataGridViewRow menuRow in dataGridViewPay_methods.Rows)
+                foreach (DataGridViewRow payMethodRow in dataGridViewPay_methods.Rows)
                 {
                     // IsNewRow skips the empty row the grid shows for adding a new record, which
                     // has no values to convert.
-                    if (!menuRow.IsNewRow)
+                    if (!payMethodRow.IsNewRow)
                     {
-                        bool isPromo = Convert.ToBoolean(pay_methodsTableAdapter.PayMethod_IsPromo(Convert.ToDecimal(menuRow.Cells[0].Value)));
+                        bool isPromo = Convert.ToBoolean(pay_methodsTableAdapter.PayMethod_IsPromo(Convert.ToDecimal(payMethodRow.Cells[0].Value)));
 
                         // Pay balance and part pay buttons are built only for methods that are not
                         // promotions.
                         if (!isPromo)
                         {
                             Button btn5 = new Button();
-                            btn5.Name = menuRow.Cells[0].Value.ToString();
-                            btn5.Text = "PAY BALANCE" + (char)13 + menuRow.Cells[1].Value.ToString();
+                            btn5.Name = payMethodRow.Cells[0].Value.ToString();
+                            btn5.Text = "PAY BALANCE" + (char)13 + payMethodRow.Cells[1].Value.ToString();
                             btn5.Click += new EventHandler(btn_Click_FULLPay);
                             btn5.Font = new Font("Ariel", 12);
                             btn5.Size = new Size(150, 80);
@@ -114,8 +114,8 @@ namespace ePos_touch
                             flowLayoutPanelMenus.Controls.Add(btn5);
 
                             Button btn6 = new Button();
-                            btn6.Name = menuRow.Cells[0].Value.ToString();
-                            btn6.Text = "PART PAY" + (char)13 + menuRow.Cells[1].Value.ToString();
+                            btn6.Name = payMethodRow.Cells[0].Value.ToString();
+                            btn6.Text = "PART PAY" + (char)13 + payMethodRow.Cells[1].Value.ToString();
                             btn6.Font = new Font("Ariel", 12);
                             btn6.Click += new EventHandler(btn_Click_PartPay);
                             btn6.Size = new Size(120, 70);
@@ -159,15 +159,15 @@ namespace ePos_touch
                         // Columns 8 to 10 are up to three quick values for each method. For a
                         // normal method each is a money amount, for a promotion a percentage. A
                         // zero value hides that button. The raw value is passed in Tag.
-                        if (Convert.ToInt32(menuRow.Cells[8].Value) != 0)
+                        if (Convert.ToInt32(payMethodRow.Cells[8].Value) != 0)
                         {
                             Button btn7 = new Button();
-                            btn7.Name = menuRow.Cells[0].Value.ToString();
-                            btn7.Tag = menuRow.Cells[8].Value.ToString();
+                            btn7.Name = payMethodRow.Cells[0].Value.ToString();
+                            btn7.Tag = payMethodRow.Cells[8].Value.ToString();
                             if(!isPromo)
-                                btn7.Text = "FAST PAY" + (char)13 + menuRow.Cells[1].Value.ToString() + (char)13 + Convert.ToDecimal(menuRow.Cells[8].Value.ToString()).ToString("C", System.Globalization.CultureInfo.CurrentCulture);
+                                btn7.Text = "FAST PAY" + (char)13 + payMethodRow.Cells[1].Value.ToString() + (char)13 + Convert.ToDecimal(payMethodRow.Cells[8].Value.ToString()).ToString("C", System.Globalization.CultureInfo.CurrentCulture);
                             else
-                                btn7.Text = "PROMOTION" + (char)13 + Convert.ToDecimal(menuRow.Cells[8].Value.ToString()) + "% OFF" + (char)13 + menuRow.Cells[1].Value.ToString();
+                                btn7.Text = "PROMOTION" + (char)13 + Convert.ToDecimal(payMethodRow.Cells[8].Value.ToString()) + "% OFF" + (char)13 + payMethodRow.Cells[1].Value.ToString();
                             
                             if (isPromo)
                                 btn7.Click += new EventHandler(btn_Click_FastPROMO);
@@ -180,15 +180,15 @@ namespace ePos_touch
                             FlowLayoutPanel2.Controls.Add(btn7);
                         }
 
-                        if (Convert.ToInt32(menuRow.Cells[9].Value) != 0)
+                        if (Convert.ToInt32(payMethodRow.Cells[9].Value) != 0)
                         {
                             Button btn8 = new Button();
-                            btn8.Name = menuRow.Cells[0].Value.ToString();
-                            btn8.Tag = menuRow.Cells[9].Value.ToString();
+                            btn8.Name = payMethodRow.Cells[0].Value.ToString();
+                            btn8.Tag = payMethodRow.Cells[9].Value.ToString();
                             if(!isPromo)
-                                btn8.Text = "FAST PAY" + (char)13 + menuRow.Cells[1].Value.ToString() + (char)13 + Convert.ToDecimal(menuRow.Cells[9].Value.ToString()).ToString("C", System.Globalization.CultureInfo.CurrentCulture);
+                                btn8.Text = "FAST PAY" + (char)13 + payMethodRow.Cells[1].Value.ToString() + (char)13 + Convert.ToDecimal(payMethodRow.Cells[9].Value.ToString()).ToString("C", System.Globalization.CultureInfo.CurrentCulture);
                             else
-                                btn8.Text = "PROMOTION" + (char)13 + Convert.ToDecimal(menuRow.Cells[9].Value.ToString()) + "% OFF" + (char)13 + menuRow.Cells[1].Value.ToString();
+                                btn8.Text = "PROMOTION" + (char)13 + Convert.ToDecimal(payMethodRow.Cells[9].Value.ToString()) + "% OFF" + (char)13 + payMethodRow.Cells[1].Value.ToString();
 
                             if (isPromo)
                                 btn8.Click += new EventHandler(btn_Click_FastPROMO);
@@ -201,15 +201,15 @@ namespace ePos_touch
                             FlowLayoutPanel2.Controls.Add(btn8);
                         }
 
-                        if (Convert.ToInt32(menuRow.Cells[10].Value) != 0)
+                        if (Convert.ToInt32(payMethodRow.Cells[10].Value) != 0)
                         {
                             Button btn9 = new Button();
-                            btn9.Name = menuRow.Cells[0].Value.ToString();
-                            btn9.Tag = menuRow.Cells[10].Value.ToString();
+                            btn9.Name = payMethodRow.Cells[0].Value.ToString();
+                            btn9.Tag = payMethodRow.Cells[10].Value.ToString();
                             if(!isPromo)
-                                btn9.Text = "FAST PAY" + (char)13 + menuRow.Cells[1].Value.ToString() + (char)13 + Convert.ToDecimal(menuRow.Cells[10].Value.ToString()).ToString("C", System.Globalization.CultureInfo.CurrentCulture);
+                                btn9.Text = "FAST PAY" + (char)13 + payMethodRow.Cells[1].Value.ToString() + (char)13 + Convert.ToDecimal(payMethodRow.Cells[10].Value.ToString()).ToString("C", System.Globalization.CultureInfo.CurrentCulture);
                             else
-                                btn9.Text = "PROMOTION" + (char)13 + Convert.ToDecimal(menuRow.Cells[10].Value.ToString()) + "% OFF" + (char)13 + menuRow.Cells[1].Value.ToString();
+                                btn9.Text = "PROMOTION" + (char)13 + Convert.ToDecimal(payMethodRow.Cells[10].Value.ToString()) + "% OFF" + (char)13 + payMethodRow.Cells[1].Value.ToString();
 
                             if (isPromo)
                                 btn9.Click += new EventHandler(btn_Click_FastPROMO);
@@ -445,7 +445,7 @@ namespace ePos_touch
             
             if (CalcCancel == 0)
             {
-                if (Convert.ToInt32(screenQTY) > 0) 
+                if (screenQTY > 0) 
                 {
                     productsTableAdapter2.ProdCode(access2010dbDataSet1.products, ProdCode);
                     int curr_stock = Convert.ToInt32(productsTableAdapter2.ProdCurrentStock(ProdCode));
@@ -539,10 +539,10 @@ namespace ePos_touch
                             // A promo group above zero limits the discount to order lines in that
                             // product group. Zero or less applies the percentage to the product
                             // value of the whole order.
-                            double PM_InstValue = Convert.ToDouble(pay_methodsTableAdapter.PayMethod_PromoGroup(PayCode));
-                            if (PM_InstValue > 0)
+                            double promoGroup = Convert.ToDouble(pay_methodsTableAdapter.PayMethod_PromoGroup(PayCode));
+                            if (promoGroup > 0)
                             {
-                                promoProds = (decimal)order_linesTableAdapter.OrdLinesProdGroupValue(CurrentOrder, Convert.ToInt32(PM_InstValue)).Value;
+                                promoProds = (decimal)order_linesTableAdapter.OrdLinesProdGroupValue(CurrentOrder, Convert.ToInt32(promoGroup)).Value;
                             }
                             else
                             {
@@ -580,7 +580,7 @@ namespace ePos_touch
                             // Change can only arise for pay methods that allow overpayment. For
                             // any other method change stays 0 and exactly the order total is
                             // taken.
-                            if (Convert.ToBoolean(pay_methodsTableAdapter.PayMethod_overPayAllowed(Convert.ToDecimal(PayCode))))
+                            if (Convert.ToBoolean(pay_methodsTableAdapter.PayMethod_overPayAllowed(PayCode)))
                             {
                                 if (HideOnScreenCalc)
                                 {
@@ -621,7 +621,7 @@ namespace ePos_touch
                                     // When the method allows a reference, the number still in the
                                     // calculator display is added to the payment method text as an
                                     // integer, so 12.34 on screen is appended as 1234.
-                                    if (Convert.ToDecimal(calcValue.Text) > 0 && Convert.ToBoolean(pay_methodsTableAdapter.PayMethod_AllowRef(Convert.ToDecimal(PayCode))))
+                                    if (Convert.ToDecimal(calcValue.Text) > 0 && Convert.ToBoolean(pay_methodsTableAdapter.PayMethod_AllowRef(PayCode)))
                                     {
                                         PayMethod = PayMethod + " " + Convert.ToInt32((Convert.ToDecimal(calcValue.Text) * 100));
                                         
@@ -707,8 +707,7 @@ namespace ePos_touch
         /// </summary>
         private void PayAccount()
         {
-            bool pm_viptest = Convert.ToBoolean(pay_methodsTableAdapter.PayMethod_Show_Customers(PayCode));
-            if (pm_viptest)
+            if (Convert.ToBoolean(pay_methodsTableAdapter.PayMethod_Show_Customers(PayCode)))
             {
                 Contact_select EntAcc = new Contact_select();
                 EntAcc.ShowDialog();

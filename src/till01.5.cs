@@ -130,9 +130,8 @@ namespace ePos_touch
             {
                 calculator calc = new calculator("Please enter the amount to pay", 0, 0);
                 calc.ShowDialog();
-                // The calculator returns its value in hundredths. It is cut to a whole number and
-                // then divided by 100, so an entry of 1250 gives 12.50.
-                screenCalcValue = (int)CalcFormValue;
+                // The calculator returns its value in hundredths, so an entry of 1250 gives 12.50.
+                screenCalcValue = CalcFormValue;
                 screenCalcValue = screenCalcValue / 100;
             }
             // A cancelled calculator leaves CalcCancel non-zero, and no payment is taken.
@@ -178,7 +177,7 @@ namespace ePos_touch
             {
                 calculator calc = new calculator("Please enter the promotion or discount percent %", 0, 0);
                 calc.ShowDialog();
-                screenCalcValue = (int)CalcFormValue;
+                screenCalcValue = CalcFormValue;
                 screenCalcValue = screenCalcValue / 100;
             }
             if (CalcCancel == 0)
@@ -212,12 +211,11 @@ namespace ePos_touch
             {
                 calculator calc = new calculator("Please enter the Gratuity amount", 0, 0);
                 calc.ShowDialog();
-                screenCalcValue = (int)CalcFormValue;
+                screenCalcValue = CalcFormValue;
                 screenCalcValue = screenCalcValue / 100; 
             }
             if (CalcCancel == 0)
             {
-                Button button = sender as Button;
                 PayType = 1;
                 addTIP();
             }
@@ -273,7 +271,7 @@ namespace ePos_touch
                     AlertMessage.Refresh();
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 DisplayAlert("No order has been selected!");
                 AlertMessage.Refresh();
@@ -382,7 +380,7 @@ namespace ePos_touch
             {
                 calculator calc = new calculator("Please enter the new table number", 1, 0);
                 calc.ShowDialog();
-                screenCalcValue = (int)CalcFormValue;
+                screenCalcValue = CalcFormValue;
                 screenCalcValue = screenCalcValue / 100;
             }
             // Multiplying by 100 turns the value back into the whole table number entered. A
@@ -469,7 +467,7 @@ namespace ePos_touch
                 calculator calc = new calculator("Please enter the new table number", 1, 0);
                 calc.ShowDialog();
                 screenQTY = CalcFormValue;
-                screenValue = (int)CalcFormValue;
+                screenValue = CalcFormValue;
                 screenCalcValue = screenValue / 100;
             }
             if (CalcCancel == 0)
@@ -523,7 +521,7 @@ namespace ePos_touch
                 calculator calc = new calculator("Please enter the new covers", 1, 1);
                 calc.ShowDialog();
                 screenQTY = CalcFormValue;
-                screenValue = (int)CalcFormValue;
+                screenValue = CalcFormValue;
                 screenCalcValue = screenValue / 100;
             }
             // Covers must be above zero, and the entry must not have been cancelled.
@@ -538,7 +536,7 @@ namespace ePos_touch
                         // The covers value is passed back as a whole number: for example, 0.04 *
                         // 100 = 4.
                         ordersTableAdapter.orders_updateCovers(
-                            Convert.ToDecimal(screenCalcValue * 100),
+                            screenCalcValue * 100,
                             Convert.ToInt32(dataGridView_orders.Rows[0].Cells[0].Value.ToString()));
                         ordersTableAdapter.TableSelect(
                             this.access2010dbDataSet1.orders,
@@ -592,13 +590,13 @@ namespace ePos_touch
                     LocalReport report = new LocalReport();
                     report.ReportEmbeddedResource = "ePos_touch.Report_bill.rdlc";
                     report.EnableExternalImages = true;
-                    ReportDataSource datasourceSODO = new ReportDataSource();
+                    ReportDataSource datasource1 = new ReportDataSource();
                     // Each data source name must match a dataset name in the embedded report. Each
                     // adapter fills its table before the report is exported.
-                    datasourceSODO.Name = "DataSet_OrdLines";
-                    datasourceSODO.Value = order_linesBindingSource;
+                    datasource1.Name = "DataSet_OrdLines";
+                    datasource1.Value = order_linesBindingSource;
                     order_linesTableAdapter.OrdCurrent(this.access2010dbDataSet.order_lines, CurrentOrder);
-                    report.DataSources.Add(datasourceSODO);
+                    report.DataSources.Add(datasource1);
                     ReportDataSource datasource2 = new ReportDataSource();
                     datasource2.Name = "DataSet_order";
                     datasource2.Value = ordersBindingSource;
@@ -633,7 +631,7 @@ namespace ePos_touch
             rcp.ShowDialog();
         }
         /// <summary>
-        /// This draws the bill by hand. Xpos is used as the vertical position of each line and
+        /// This draws the bill by hand. lineY is the vertical position of each line and
         /// moves down 20 points per order line.
         /// </summary>
         private void printBill(object sender, PrintPageEventArgs e)
@@ -641,8 +639,8 @@ namespace ePos_touch
             int count = 0;
             int headerX = 500 / (dataGridView_OrdLines.Columns.Count - 2);
             int Y = 200;
-            int Ypos = 20;
-            int Xpos = 150;
+            int lineSpacing = 20;
+            int lineY = 150;
             string description = "";
             Font fntTitle = new Font("Arial", 16);
             Font fntHeading = new Font("Arial", 9);
@@ -658,27 +656,27 @@ namespace ePos_touch
             while (count < dataGridView_OrdLines.Rows.Count)
             {
                 description = dataGridView_OrdLines.Rows[count].Cells[0].Value.ToString() + " x " + dataGridView_OrdLines.Rows[count].Cells[1].Value.ToString() + "(" + dataGridView_OrdLines.Rows[count].Cells[5].Value.ToString();
-                e.Graphics.DrawString(dataGridView_OrdLines.Rows[count].Cells[0].Value.ToString() + " x ", fnt, Brushes.Black, 10, Xpos);
+                e.Graphics.DrawString(dataGridView_OrdLines.Rows[count].Cells[0].Value.ToString() + " x ", fnt, Brushes.Black, 10, lineY);
                 // Item names longer than 21 characters are cut to their first 20 so they fit
                 // before the amount.
                 if (dataGridView_OrdLines.Rows[count].Cells[1].Value.ToString().Length > 21)
                 {
-                    e.Graphics.DrawString(dataGridView_OrdLines.Rows[count].Cells[1].Value.ToString().Substring(0, 20), fnt, Brushes.Black, 40, Xpos);
+                    e.Graphics.DrawString(dataGridView_OrdLines.Rows[count].Cells[1].Value.ToString().Substring(0, 20), fnt, Brushes.Black, 40, lineY);
                 }
                 else
                 {
-                    e.Graphics.DrawString(dataGridView_OrdLines.Rows[count].Cells[1].Value.ToString(), fnt, Brushes.Black, 40, Xpos);
+                    e.Graphics.DrawString(dataGridView_OrdLines.Rows[count].Cells[1].Value.ToString(), fnt, Brushes.Black, 40, lineY);
                 }
-                decimal S = System.Math.Round(Convert.ToDecimal(dataGridView_OrdLines.Rows[count].Cells[2].Value), 2);
+                decimal amount = System.Math.Round(Convert.ToDecimal(dataGridView_OrdLines.Rows[count].Cells[2].Value), 2);
                 string stringAMOUNT;
-                stringAMOUNT = S.ToString("C", CultureInfo.CurrentCulture);
+                stringAMOUNT = amount.ToString("C", CultureInfo.CurrentCulture);
                 int AMT_LENGTH = stringAMOUNT.Length;
                 // The amount is right-aligned by its length at about 10 points per character. For
                 // example, a 6-character amount starts at 270 - 60 = 210.
                 int NL_XPOS = 270 - (AMT_LENGTH * 10);
-                e.Graphics.DrawString(stringAMOUNT, fnt, Brushes.Black, NL_XPOS, Xpos);
+                e.Graphics.DrawString(stringAMOUNT, fnt, Brushes.Black, NL_XPOS, lineY);
                 Y += headerX;
-                Xpos += Ypos;
+                lineY += lineSpacing;
                 count++;
             }
             fntTitle.Dispose(); fntHeading.Dispose(); fnt.Dispose();
