@@ -13,7 +13,6 @@ using System.Drawing.Printing;
 // report
 using Microsoft.Reporting.WinForms;
 
-// Dallas Key
 using ePos_touch.Properties;
 
 namespace ePos_touch
@@ -265,8 +264,7 @@ namespace ePos_touch
                 ActionMessageAlert("Running DAY END and printing reports");
                 ActionMessageLabel.Refresh();
 
-                int usercount = 0;  // check for clocked in users and clock off 
-                usercount = System.Convert.ToInt32(tm_usersTableAdapter.users_ClockedINcount());
+                int usercount = System.Convert.ToInt32(tm_usersTableAdapter.users_ClockedINcount());  // check for clocked in users and clock off
 
 
                 // Clocked-in staff are offered an automatic clock-out before the day is closed.
@@ -471,7 +469,7 @@ namespace ePos_touch
                 {
                    
                          // Till Cash Drawer
-                        string error = RawPrinterHelper.SendStringToPrinter("POS58", "\x1B" + "p" + '\0' + "\x19" + '\xFA');  // 250
+                        RawPrinterHelper.SendStringToPrinter("POS58", "\x1B" + "p" + '\0' + "\x19" + '\xFA');  // 250
                 }
             catch (Exception)
             {
@@ -526,7 +524,6 @@ private void EndOfDayReport  ()
             if (CalcCancel == 0 && screenCalcValue < 100)
             {
                 PayType = 2;
-                Button DiscountButton1 = sender as Button;
                 // PayType 2 with PayCode 9999 and method "Discount" tell Pay to treat this as a
                 // discount, not a payment.
                 PayCode = 9999;
@@ -741,7 +738,7 @@ private void EndOfDayReport  ()
             More_button.Text = "END\r\nEDITING";
             if (ButtonGraphics) 
             {
-                More_button.BackgroundImage = (System.Drawing.Image)ePos_touch.Properties.Resources.red;
+                More_button.BackgroundImage = ePos_touch.Properties.Resources.red;
             }
         // Reloads the current order and its lines with the value 99999 before the buttons are
         // redrawn.
@@ -768,17 +765,17 @@ private void EndOfDayReport  ()
                 // Skips the grid's blank new-row placeholder, whose cells have no values.
                 if (!dr.IsNewRow )
                 {
-                    Button TableButton = new Button();
-                    TableButton.Name = (dr.Cells[0].Value.ToString());
-                    TableButton.Text = ("Code: " + dr.Cells[0].Value.ToString() + " Name: " + dr.Cells[2].Value.ToString()
+                    Button userButton = new Button();
+                    userButton.Name = (dr.Cells[0].Value.ToString());
+                    userButton.Text = ("Code: " + dr.Cells[0].Value.ToString() + " Name: " + dr.Cells[2].Value.ToString()
                        + '\r' + "DKey: " + dr.Cells[7].Value.ToString() + '\r' + "Level: " + dr.Cells[9].Value.ToString()
                          + "Manager: " + dr.Cells[10].Value.ToString() + "More: " + dr.Cells[12].Value.ToString() + "Stock: " + dr.Cells[13].Value.ToString());
-                    TableButton.Size = new System.Drawing.Size(500, 80);
-                    TableButton.BackColor = Color.LightGreen;
-                    TableButton.Margin = new System.Windows.Forms.Padding(6);
+                    userButton.Size = new System.Drawing.Size(500, 80);
+                    userButton.BackColor = Color.LightGreen;
+                    userButton.Margin = new System.Windows.Forms.Padding(6);
                     // A flow break after each button keeps one user per line.
-                    FlowLayoutPanel2.SetFlowBreak(TableButton, true);
-                    FlowLayoutPanel2.Controls.Add(TableButton);
+                    FlowLayoutPanel2.SetFlowBreak(userButton, true);
+                    FlowLayoutPanel2.Controls.Add(userButton);
                 }
             }
         }
