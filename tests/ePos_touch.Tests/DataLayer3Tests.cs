@@ -24,7 +24,7 @@ namespace ePos_touch.Tests
             orders.NewOrder(key, table, DateTime.Now, DateTime.Now, false, 2, user, "user" + user, 1, 1, "Till 1");
         }
 
-        // A product line as till01.4.cs writes it, and a payment (type 9) or gratuity (type 5) line.
+        // A product line as till01.PayAndProductClicks.cs writes it, and a payment (type 9) or gratuity (type 5) line.
         void Product(int order, decimal value, int group)
         {
             lines.InsertOrdLine(order, "prod", value, 1, group, 42, value / 1.2m, 0, 0, 20, value - value / 1.2m, 1, value, 0, 0, 1, "user1", 1, "Till 1", 1, 0, "", "");
